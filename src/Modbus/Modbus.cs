@@ -28,3 +28,25 @@ namespace Modbus
     /// </summary>
     public enum ModbusDBTables { DISCRETE_INPUTS_REGISTERS, COIL_REGISTERS, INPUT_REGISTERS, HOLDING_REGISTERS };
 }
+
+namespace Modbus
+{
+    /// <summary>
+    /// Contatori degli errori di comunicazione, mostrati nel report di Debug del download. Ogni
+    /// errore conta nella serie "Retry" quando la transazione era un nuovo tentativo.
+    /// </summary>
+    public static class Modbus
+    {
+        public static int erroriFirstChar = 0;
+        public static int erroriFirstCharRetry = 0;
+        public static int erroriInterchar = 0;
+        public static int erroriIntercharRetry = 0;
+        public static int erroriLastChar = 0;
+        public static int erroriLastCharRetry = 0;
+        public static int erroriFormato = 0;
+        public static int erroriFormatoRetry = 0;
+        public static int erroriTx = 0;
+        public static int erroriTxRetry = 0;
+        public static int riconnessioniAutomatiche = 0;
+    }
+}
