@@ -4,12 +4,10 @@ using System.Drawing;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
-using LavanderiaPC.Form_part;
 using InTheHand.Net;
 using InTheHand.Net.Sockets;
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Ports;
-using LavanderiaPC.Ftp;
 
 namespace LavanderiaPC
 {

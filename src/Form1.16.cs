@@ -6,10 +6,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Xml.Serialization;
 using LavanderiaPC.ObjectModel;
-using LavanderiaPC.AquaNetApi;
-using LavanderiaPC.FilesSynchronization;
-using General;
-using DataGeneralViewer;
+using static LavanderiaPC.General;
 
 namespace LavanderiaPC
 {

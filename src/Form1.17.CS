@@ -21,7 +21,6 @@ namespace LavanderiaPC
 {
     public partial class Form1 : Form
     {
-        private ObjectValue obj;
      
         
 

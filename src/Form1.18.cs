@@ -16,11 +16,9 @@ using LavanderiaPC.Properties;
 using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
 
-using PalmOPCDataAccess;
 
 using LavanderiaPC.ObjectModel;
 
-using TomTom.AmsNeu;
 
 namespace LavanderiaPC
 {

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Media;
-using Brecham.Obex;
 using InTheHand.Net;
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Sockets;

@@ -1,6 +1,5 @@
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Bluetooth.AttributeIds;
-using InTheHand.Net.Bluetooth.Factory;
 using InTheHand.Net.Sockets;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using System.Timers;
 using InTheHand.Net.Sockets;
 using InTheHand.Net;
 using InTheHand.Net.Bluetooth;
-using InTheHand.Windows.Forms;
 using System.IO.Ports;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using InTheHand.Net;
 using InTheHand.Net.Sockets;
 using System.ComponentModel;
-using QrCodeScanner;
 using Microsoft.Office.Interop.Excel;
 using System.Net.Sockets;
 using LavanderiaPC.Properties;

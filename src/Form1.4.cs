@@ -11,8 +11,6 @@ using InTheHand.Net.Sockets;
 using System.IO;
 using System.Threading;
 using System.Runtime.InteropServices;
-using Modbus.IO;
-using Modbus.Data;
 using Modbus;
 using Microsoft.VisualBasic;
 using System.IO.Ports;
@@ -24,81 +22,43 @@ namespace LavanderiaPC
     {
         #region Definizioni
 
-        public int qtaErroriTimeout;
 
-        LavanderiaPC.ObjectModel.ObjectValue obj;
 
-        int indiceLavatricePerStatisticheGlobali;
 
-        int numeroRiconnessioniAutomatiche;
 
-        bool rientroDaTabLavatriceNonEsistente;
 
-        public TabPage Password_TP;
 
-        public TabPage Allarmi_TP;
 
-        private System.Windows.Forms.TextBox Password_Amministratore_Nuova_TB;
 
-        private System.Windows.Forms.TextBox Password_Amministratore_Vecchia_TB;
 
-        public TabPage Lavatrice1_Lavaggi_TP;
 
-        public TabPage Lavatrice1_Pompe_TP;
 
-        private TabControl Statistiche_Lavatrici_TC;
 
-        private TabPage Statistiche_Lavatrice1_TP;
 
-        private TabPage Statistiche_Lavatrice2_TP;
 
-        private TabPage Statistiche_Lavatrice3_TP;
 
-        private TabPage Statistiche_Lavatrice4_TP;
 
-        public TabPage Lavatrice2_Lavaggi_TP;
 
-        public TabPage Lavatrice2_Pompe_TP;
 
-        public TabPage Lavatrice3_Lavaggi_TP;
 
-        public TabPage Lavatrice3_Pompe_TP;
 
-        public TabPage Lavatrice4_Lavaggi_TP;
 
-        public TabPage Lavatrice4_Pompe_TP;
 
-        private TabControl NomiProgrammi_Lavatrici_TC;
 
-        public TabPage NomiProgrammi_Lavatrice1_TP;
 
-        public TabPage NomiProgrammi_Lavatrice2_TP;
 
-        public TabPage NomiProgrammi_Lavatrice3_TP;
 
-        public TabPage NomiProgrammi_Lavatrice4_TP;
 
-        public System.Windows.Forms.Timer connessione_T;
 
-        public System.Windows.Forms.Timer TCDummy_T;
 
-        private System.ComponentModel.BackgroundWorker backgroundWorker1;
 
-        private System.Windows.Forms.Timer stampaStatistiche_T;
 
-        private SerialPort serialPort1;
 
-        private ToolStripMenuItem verificaPaginaCorrenteToolStripMenuItem;
 
-        private System.Windows.Forms.Timer RadioBluetooth_T;
 
-        private System.Windows.Forms.TextBox Password_AmministratoreRemoto_Nuova_TB;
 
-        private System.Windows.Forms.TextBox Password_AmministratoreRemoto_Vecchia_TB;
 
-        private System.Windows.Forms.CheckBox Password_Amministratore_CB;
 
-        private System.Windows.Forms.CheckBox Password_AmministratoreRemoto_CB;
         #endregion Definizioni
 
         #region Funzioni tasti Programmi programmatore

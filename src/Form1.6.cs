@@ -6,7 +6,6 @@ using System.IO.Ports;
 
 
 using System.Drawing;
-using OggettoCondiviso;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32.SafeHandles;
 using Microsoft.VisualBasic.PowerPacks;

@@ -12,62 +12,6 @@ namespace LavanderiaPC
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region PARTE GRAFICA
-        private System.Windows.Forms.Label Impostazioni_Lavatrice1_AutoStart_Divisore_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice1_AutoStart_TipoCombinazione_CB;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice1_AutoStart_Segnale_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice1_AutoStart_Segnale_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice1_Flussaggio_Modo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice1_Flussaggio_DurataQuantità_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice1_AutoStart_Tipo_CB;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice1_AutoStart_Divisore_UD;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice1_AutoStart_TempoDiAttesa_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice1_AutoStart_TempoDiAttesa_L;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice1_AutoStart_TipoCombinazione_L;
-        private System.Windows.Forms.DataGridView Impostazioni_Lavatrice1_dataGridView;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice2_AutoStart_TipoCombinazione_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice2_AutoStart_TempoDiAttesa_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice2_AutoStart_TempoDiAttesa_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice2_AutoStart_Divisore_UD;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice2_AutoStart_Tipo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice2_AutoStart_Divisore_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice2_AutoStart_TipoCombinazione_CB;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice2_AutoStart_Segnale_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice2_AutoStart_Segnale_L;
-        private System.Windows.Forms.DataGridView Impostazioni_Lavatrice2_dataGridView;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice2_Flussaggio_DurataQuantità_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice2_Flussaggio_Modo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice3_AutoStart_TipoCombinazione_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice3_AutoStart_TempoDiAttesa_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice3_AutoStart_TempoDiAttesa_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice3_AutoStart_Divisore_UD;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice3_AutoStart_Tipo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice3_AutoStart_Divisore_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice3_AutoStart_TipoCombinazione_CB;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice3_AutoStart_Segnale_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice3_AutoStart_Segnale_L;
-        private System.Windows.Forms.DataGridView Impostazioni_Lavatrice3_dataGridView;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice3_Flussaggio_DurataQuantità_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice3_Flussaggio_DurataQuantità_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice3_Flussaggio_Funzionamento_1_CB;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice3_Flussaggio_Modo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice4_AutoStart_TipoCombinazione_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice4_AutoStart_TempoDiAttesa_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice4_AutoStart_TempoDiAttesa_L;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice4_AutoStart_Divisore_UD;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice4_AutoStart_Tipo_CB;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice4_AutoStart_Divisore_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice4_AutoStart_TipoCombinazione_CB;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice4_AutoStart_Segnale_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice4_AutoStart_Segnale_L;
-        private System.Windows.Forms.DataGridView Impostazioni_Lavatrice4_dataGridView;
-        private System.Windows.Forms.NumericUpDown Impostazioni_Lavatrice4_Flussaggio_DurataQuantità_UD;
-        private System.Windows.Forms.Label Impostazioni_Lavatrice4_Flussaggio_DurataQuantità_L;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice4_Flussaggio_Funzionamento_1_CB;
-        private System.Windows.Forms.ComboBox Impostazioni_Lavatrice4_Flussaggio_Modo_CB;
-        private System.Windows.Forms.Button Impostazioni_Lavatrice1_AutoStart_TipoCombinazione_B;
-        private System.Windows.Forms.Button Impostazioni_Lavatrice2_AutoStart_TipoCombinazione_B;
-        private System.Windows.Forms.Button Impostazioni_Lavatrice3_AutoStart_TipoCombinazione_B;
-        private System.Windows.Forms.Button Impostazioni_Lavatrice4_AutoStart_TipoCombinazione_B;
 
         #endregion
 		/// <summary>

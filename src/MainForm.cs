@@ -8,7 +8,6 @@ using InTheHand.Net;
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Sockets;
 using Modbus;
-using Modbus.Utility;
 
 using Microsoft.Office.Interop.Excel;
 
