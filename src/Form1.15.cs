@@ -329,14 +329,13 @@ namespace LavanderiaPC
                 Impostazioni_Adescamento_AttivazioneElettrovalvole_CB.Enabled = getStatoAbilitazioneCampiModificabili();
                 // The programme mode can be changed only when fields are editable, the washer type
                 // is ConCandeggina and exactly one washer is configured.
-                Programmi_Modalità_CB.Enabled = getStatoAbilitazioneCampiModificabili() && (obj.TipoLavatrice == (int)General.tipoLavatrice.ConCandeggina) && (obj.Configurazione_QuantitàLavatrici == (int)General.quantitàLavatrici.Una);
+                Programmi_Modalità_CB.Enabled = getStatoAbilitazioneCampiModificabili() && (obj.TipoLavatrice == (int)General.tipoLavatrice.ConCandeggina) && (obj.Configurazione_QuantitàLavatrici == 1);
                 Programmi_Caratteristica1_UD.ReadOnly = !getStatoAbilitazioneCampiModificabili();
                 enableUpDownButtons(Programmi_Caratteristica1_UD, getStatoAbilitazioneCampiModificabili());
                 Programmi_Caratteristica2_UD.ReadOnly = !getStatoAbilitazioneCampiModificabili();
                 enableUpDownButtons(Programmi_Caratteristica2_UD, getStatoAbilitazioneCampiModificabili());
                 Programmi_Caratteristica3_UD.ReadOnly = !getStatoAbilitazioneCampiModificabili();
                 enableUpDownButtons(Programmi_Caratteristica3_UD, getStatoAbilitazioneCampiModificabili());
-                Programmi_dataGridView.ReadOnly = !getStatoAbilitazioneCampiModificabili();
 
                 // This covers QuantitàMaxLavatrici() washers, not the absolute maximum used for
                 // field removal above, and 20 programmes each. getProgrammaDataGridView must

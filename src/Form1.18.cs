@@ -329,13 +329,13 @@ namespace LavanderiaPC
         public TabPage getTabPageCorrente() {
             TabPage tabPage = null;
 
-            if (BribeBex_TC.SelectedTab == Configurazione_TP) {
+            if (AQUAware_TC.SelectedTab == Configurazione_TP) {
                 tabPage = Configurazione_TP;
             }
-            else if (BribeBex_TC.SelectedTab == Installazione_TP) {
+            else if (AQUAware_TC.SelectedTab == Installazione_TP) {
                 tabPage = Installazione_TP;
             }
-            else if (BribeBex_TC.SelectedTab == Lavatrice_TP) {
+            else if (AQUAware_TC.SelectedTab == Lavatrice_TP) {
                 if (Lavatrici_TC.SelectedTab == Lavatrice1_TP) {
                     tabPage = Lavatrice1_TP;
                 }
@@ -349,7 +349,7 @@ namespace LavanderiaPC
                     tabPage = Lavatrice4_TP;
                 }
             }
-            else if (BribeBex_TC.SelectedTab == ProdottiChimici_TP) {
+            else if (AQUAware_TC.SelectedTab == ProdottiChimici_TP) {
                 if (Pompe_TC.SelectedTab == Pompa1_TP) {
                     tabPage = Pompa1_TP;
                 }
@@ -381,7 +381,7 @@ namespace LavanderiaPC
                     tabPage = Pompa10_TP;
                 }
             }
-            else if (BribeBex_TC.SelectedTab == Impostazioni_TP) {
+            else if (AQUAware_TC.SelectedTab == Impostazioni_TP) {
                 if (Impostazioni_Lavatrici_TC.SelectedTab == Impostazioni_Lavatrice1_TP) {
                     tabPage = Impostazioni_Lavatrice1_TP;
                 }
@@ -398,10 +398,10 @@ namespace LavanderiaPC
                     tabPage = Impostazioni_CalibrazioneAdescamento_TP;
                 }
             }
-            else if (BribeBex_TC.SelectedTab == Calibrazione_TP) {
+            else if (AQUAware_TC.SelectedTab == Calibrazione_TP) {
                 tabPage = Calibrazione_TP;
             }
-            else if (BribeBex_TC.SelectedTab == Programmi_TP) {
+            else if (AQUAware_TC.SelectedTab == Programmi_TP) {
                 // necessario perchè alcuni soggetti risultano nascosti: se uso il numero fisso su quelli nascosti ottengo null
                 if (Programmi_Lavatrici_TC.SelectedTab == Programmi_Lavatrice1_TP) {
                     // Scans all 20 program tabs and compares references, since hidden program tabs
@@ -434,7 +434,7 @@ namespace LavanderiaPC
                     }
                 }
             }
-            else if (BribeBex_TC.SelectedTab == NomiProgrammi_TP) {
+            else if (AQUAware_TC.SelectedTab == NomiProgrammi_TP) {
                 if (NomiProgrammi_Lavatrici_TC.SelectedTab == NomiProgrammi_Lavatrice1_TP) {
                     tabPage = NomiProgrammi_Lavatrice1_TP;
                 }
@@ -448,10 +448,10 @@ namespace LavanderiaPC
                     tabPage = NomiProgrammi_Lavatrice4_TP;
                 }
             }
-            else if (BribeBex_TC.SelectedTab == Password_TP) {
+            else if (AQUAware_TC.SelectedTab == Password_TP) {
                 tabPage = Password_TP;
             }
-            else if (BribeBex_TC.SelectedTab == Statistiche_TP) {
+            else if (AQUAware_TC.SelectedTab == Statistiche_TP) {
                 if (Statistiche_Lavatrici_TC.SelectedTab == Statistiche_Lavatrice1_TP) {
                     if (Statistiche_Lavatrici_Lavatrice1_TC.SelectedTab == Lavatrice1_Lavaggi_TP) {
                         tabPage = Lavatrice1_Lavaggi_TP;
@@ -485,10 +485,10 @@ namespace LavanderiaPC
                     }
                 }
             }
-            else if (BribeBex_TC.SelectedTab == Allarmi_TP) {
+            else if (AQUAware_TC.SelectedTab == Allarmi_TP) {
                 tabPage = Allarmi_TP;
             }
-            else if (BribeBex_TC.SelectedTab == Configurazione_TP) {
+            else if (AQUAware_TC.SelectedTab == Configurazione_TP) {
                 tabPage = Configurazione_TP;
             }
 

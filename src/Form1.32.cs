@@ -207,12 +207,8 @@ namespace LavanderiaPC
             this.MaximizeBox = false;
             this.Name = "Form1";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.DragLeave += new System.EventHandler(this.OnDragLeave);
             this.Shown += new System.EventHandler(this.Form1_Shown);
-            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnDragDrop);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_Close);
-            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnDragEnter);
-            this.DragOver += new System.Windows.Forms.DragEventHandler(this.OnDragOver);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.IconeMenuStato_TS.ResumeLayout(false);

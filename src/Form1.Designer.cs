@@ -1506,7 +1506,7 @@ namespace LavanderiaPC
         private System.Windows.Forms.Label Lavatrice_Lavatrice2_Lavatrice_AbilitazioneCaricoParziale_L;
         private System.Windows.Forms.Label Lavatrice_Lavatrice3_Lavatrice_AbilitazioneCaricoParziale_L;
         private System.Windows.Forms.Label Lavatrice_Lavatrice4_Lavatrice_AbilitazioneCaricoParziale_L;
-        private System.Windows.Forms.ErrorProvider errorProvider1;
+        private ErrorProviderSenzaPagine errorProvider1;
         private System.Windows.Forms.ToolStripMenuItem modificaNLavatriciToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton PaginaModificata_TSB;
         private System.Windows.Forms.ToolStripButton EmptyFull_TSB;
@@ -1539,7 +1539,7 @@ namespace LavanderiaPC
         private System.Windows.Forms.ToolStripMenuItem stampaReportStatisticheLavatriciToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stampaReportAllarmiToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton TipoAccesso_TSB;
-        private System.Windows.Forms.ErrorProvider errorProvider2;
+        private ErrorProviderSenzaPagine errorProvider2;
         private System.Windows.Forms.Timer RadioBluetooth_T;
         private System.Windows.Forms.ToolStripButton Radio_TSB;
         private System.ComponentModel.BackgroundWorker backgroundWorker2;

@@ -565,7 +565,7 @@ namespace LavanderiaPC
             public const string Tedesco = "de-DE";
         }
 
-        public enum tipoLavatrice { Normale, Continua };
+        public enum tipoLavatrice { Normale, Continua, ConCandeggina = Continua };
 
         #endregion enum
 

@@ -235,7 +235,7 @@ namespace LavanderiaPC
 
                     if (dosaggio > 0 && capacitàLavatrice > 0 && capacitàLavatrice < 32767)
                     {
-                        UInt16 valore = form1.getTipoPortataPompa(indicePompa);
+                        General.tipoPortataPompa valore = form1.getTipoPortataPompa(indicePompa);
 
                         durata = (UInt16)form1.gKgProdottoChimico2durataFunzionamentoPompa((Int32)capacitàLavatrice, indicePompa, dosaggio, true);
                         if (durata > 0)

@@ -19,8 +19,8 @@ namespace LavanderiaPC
             this.obj = obj_par;
             // Read before InitializeComponent so the counts are already set if the designer code
             // or later setup depends on them.
-            this.qtaLavatrici = this.obj.Configurazione_QuantitàLavatrici;
-            this.qtaPompe = this.obj.Configurazione_QuantitàPompe;
+            this.qtaLavatrici = (short)this.obj.Configurazione_QuantitàLavatrici;
+            this.qtaPompe = (short)this.obj.Configurazione_QuantitàPompe;
             this.InitializeComponent();
             switch (tipoFinestra)
             {

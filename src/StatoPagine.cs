@@ -229,7 +229,7 @@ namespace LavanderiaPC
         /// when the zero-based index is below the configured count; it is disabled and cleared when
         /// the index is beyond the count or outside the accepted range.
         /// </summary>
-        private void gestioneSpunta(PictureBox pb, Image immagine, int numeroLavatrice, int numeroPompa)
+        private void gestioneSpunta(PictureBox pb, Image immagine, int numeroLavatrice = -1, int numeroPompa = -1)
         {
             // The washer index is tested first. When it is not -1 the pump index is never read, so
             // a page passes only one of the two.

@@ -256,14 +256,14 @@ namespace LavanderiaPC
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_Si_B_Click(object sender, EventArgs e)
         {
             //Utente desideri andare avanti; Verrà fatto l'upload e poi anche il salvataggio delle pagine "piene"
-            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAvviata_FareUpload;
+            obj.StatoPagine = 0;
             Close();
         }
 
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_No_B_Click(object sender, EventArgs e)
         {
             //Utente non desidera andare avanti
-            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAnnullata;
+            obj.StatoPagine = -1;
             Close();
         }
 

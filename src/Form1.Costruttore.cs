@@ -1,0 +1,204 @@
+using System;
+using System.Windows.Forms;
+using LavanderiaPC.ObjectModel;
+using LavanderiaPC.Properties;
+
+namespace LavanderiaPC
+{
+    public partial class Form1 : Form
+    {
+        #region Definizioni
+        // Run state of the connected device, as changeStatoConnessione reads it.
+        private General.statoApparato statoApparato = General.statoApparato.Stop;
+        // Empty until a project is loaded, because updateTitoloFinestra reads its length.
+        private string nomeProgetto = "";
+        // Tag of the block button last chosen in the programme palette.
+        private string tipoBloccoImmagineSelezionata;
+        // Paths of the chemical products list and of the Wi-Fi installations list; the two
+        // dialogs that edit the lists set them to the last file they read or wrote.
+        public string nomeFileProdottiChimici;
+        public string nomeFileImpiantiWiFi;
+        #endregion Definizioni
+
+        #region costruttori
+        /// <summary>
+        /// Opens the main window for the device type and operation chosen in Selettore. Both are
+        /// stored as the program's globals first, because the model, the page set and the grids
+        /// all depend on them.
+        /// </summary>
+        public Form1(General.tipoApparato tipoApparato, General.tipoOperazione tipoOperazione)
+        {
+            Costanti.TIPO_APPARATO = tipoApparato;
+            Costanti.TIPO_OPERAZIONE = tipoOperazione;
+            obj = new ObjectValue(this);
+
+            InitializeComponent();
+
+            // One row per washer and one column per programme; getTabPageCorrente reads all four
+            // rows whatever the device type.
+            tabPageBlocchiProgrammi = new TabPage[ObjectValue.QuantitàMaxAssolutaLavatrici(), 20];
+            initProprietàCampi(ObjectValue.QuantitàMaxLavatrici(), ObjectValue.QuantitàMaxPompe());
+            setAbilitazioniIniziali();
+            initDataGridView();
+            initRigheDataGridView();
+            // The grid's handlers read its current block, which the grid selects only when it is
+            // shown (in programming mode it never is, but the binding still raises them), and the
+            // block's values, which start as obj's configuration.
+            scriveConfigurazione_dataGridView();
+            Configurazione_DataGridView.CurrentCell = Configurazione_DataGridView[0, 0];
+            LoadCOMSettings(ref serialPort1);
+
+            // The lists live in the user's application data folder, where their dialogs open.
+            nomeFileProdottiChimici = Application.UserAppDataPath + "\\ProdottiChimici.txt";
+            nomeFileImpiantiWiFi = Application.UserAppDataPath + "\\ImpiantiWiFi.iwf";
+            readFileProdottiChimici();
+
+            // The menu text shows the data folder between brackets, as cartellaDatiToolStripMenuItem_Click
+            // writes it.
+            int parentesi = cartellaDatiToolStripMenuItem.Text.IndexOf('(');
+            cartellaDatiToolStripMenuItem.Text = ((parentesi >= 0) ? cartellaDatiToolStripMenuItem.Text.Substring(0, parentesi) : cartellaDatiToolStripMenuItem.Text + " ") + "(" + Settings.Default.CartellaDati + ")";
+            debugToolStripMenuItem.Checked = Settings.Default.Debug;
+
+            // InitializeComponent binds only to the ObjectValue type; this line replaces it with
+            // the live instance. It comes last, because obj's values raise the controls' change
+            // handlers, which use the grids and the products file.
+            this.objectValueBindingSource.DataSource = obj;
+        }
+        #endregion costruttori
+
+        #region Eventi form
+        /// <summary>
+        /// Loads the start-up project with the largest counts of the device type; the null
+        /// sender names it "Default". The connection state and icons are set after it, because
+        /// setAbilitazioni shapes the washer and pump pages on the project's counts.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            nuovoProgetto(null, ObjectValue.QuantitàMaxLavatrici(), ObjectValue.QuantitàMaxPompe());
+            changeStatoConnessione(false);
+            // Only the Bluetooth device needs the PC radio switched on.
+            RadioBluetooth_T.Enabled = (Costanti.TIPO_APPARATO == General.tipoApparato.Lavanderia);
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            // Metto la TabPage principale in vista
+            selezioneTabPrincipale();
+
+            // Simulo il click sul TabPrincipale
+            clickTabPrincipale();
+        }
+
+        private void Form1_Close(object sender, FormClosedEventArgs e)
+        {
+            // An open link is closed, telling the device, so it is not left waiting.
+            if (getStatoConnessione())
+            {
+                disconnetti(true);
+            }
+            TCDummy_T.Enabled = false;
+            connessione_T.Enabled = false;
+            RadioBluetooth_T.Enabled = false;
+        }
+        #endregion Eventi form
+
+        #region Metodi
+        /// <summary>
+        /// Gives the grids that the code fills by row index their fixed rows: 15 block rows per
+        /// programme, 20 autostart programmes per washer, the totals row and 20 programmes in the
+        /// wash statistics, 50 alarms, and the row of pump 1 in the pump statistics, below which
+        /// aggiuntaCampiPompe adds one row per further pump.
+        /// </summary>
+        private void initRigheDataGridView()
+        {
+            for (int lavatrice = 0; lavatrice < ObjectValue.QuantitàMaxAssolutaLavatrici(); lavatrice++)
+            {
+                for (int programma = 0; programma < 20; programma++)
+                {
+                    getProgrammaDataGridView(lavatrice, programma).Rows.Add(15);
+                }
+            }
+            Impostazioni_Lavatrice1_dataGridView.Rows.Add(20);
+            Impostazioni_Lavatrice2_dataGridView.Rows.Add(20);
+            Impostazioni_Lavatrice3_dataGridView.Rows.Add(20);
+            Impostazioni_Lavatrice4_dataGridView.Rows.Add(20);
+            Statistiche_Lavatrice1_Lavaggi_dataGridView.Rows.Add(21);
+            Statistiche_Lavatrice2_Lavaggi_dataGridView.Rows.Add(21);
+            Statistiche_Lavatrice3_Lavaggi_dataGridView.Rows.Add(21);
+            Statistiche_Lavatrice4_Lavaggi_dataGridView.Rows.Add(21);
+            Statistiche_Lavatrice1_Pompe_dataGridView.Rows.Add("1", "", "");
+            Statistiche_Lavatrice2_Pompe_dataGridView.Rows.Add("1", "", "");
+            Statistiche_Lavatrice3_Pompe_dataGridView.Rows.Add("1", "", "");
+            Statistiche_Lavatrice4_Pompe_dataGridView.Rows.Add("1", "", "");
+            Allarmi_dataGridView.Rows.Add(50);
+        }
+
+        /// <summary>
+        /// The main page is Configurazione in configuration mode and Installazione otherwise, the
+        /// first page of each mode's tab set.
+        /// </summary>
+        private void selezioneTabPrincipale()
+        {
+            if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                AQUAware_TC.SelectTab(Configurazione_TP);
+            else
+                AQUAware_TC.SelectTab(Installazione_TP);
+        }
+
+        /// <summary>
+        /// Runs the main page's enter handler as if the page had been clicked.
+        /// </summary>
+        private void clickTabPrincipale()
+        {
+            if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                configurazione_Click(null, null);
+            else
+                installazione_Click(null, null);
+        }
+
+        /// <summary>
+        /// Project files carry the extension of the start-up template of the current device type
+        /// and operation: aqm, plus c for configuration, plus l for the light device.
+        /// </summary>
+        public string getFileFilter()
+        {
+            string estensione = "aqm";
+            if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                estensione += "c";
+            if (Costanti.TIPO_APPARATO == General.tipoApparato.LavanderiaLight)
+                estensione += "l";
+            return "Progetto (*." + estensione + ")|*." + estensione;
+        }
+        #endregion Metodi
+
+        /// <summary>
+        /// The form's error providers only ever receive the designer's empty error texts. This
+        /// one leaves tab pages out: under Mono an error provider puts its icon window into the
+        /// control's parent, and a TabControl accepts nothing but TabPages.
+        /// </summary>
+        private class ErrorProviderSenzaPagine : ErrorProvider
+        {
+            public ErrorProviderSenzaPagine(System.ComponentModel.IContainer container) : base(container)
+            {
+            }
+
+            public new void SetError(Control control, string value)
+            {
+                if (!(control is TabPage))
+                    base.SetError(control, value);
+            }
+
+            public new void SetIconAlignment(Control control, ErrorIconAlignment value)
+            {
+                if (!(control is TabPage))
+                    base.SetIconAlignment(control, value);
+            }
+
+            public new void SetIconPadding(Control control, int padding)
+            {
+                if (!(control is TabPage))
+                    base.SetIconPadding(control, padding);
+            }
+        }
+    }
+}

@@ -1,0 +1,414 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using LavanderiaPC.ObjectModel;
+
+namespace LavanderiaPC
+{
+    public partial class Form1 : Form
+    {
+        #region Funzioni generiche tab
+        /// <summary>
+        /// Entering a page. While connected the page is read from the device through its
+        /// ProprietàTabPage: preRead runs first, the read fills obj, and the page is marked full
+        /// from the device (or verified, when a verify command is the sender). Offline only the
+        /// page states are kept. postRead always runs, so it can fill the page from obj. A null
+        /// sender is a call from code rather than from the user.
+        /// </summary>
+        private void tabIn_Click(object sender, EventArgs e, TabPage tabPage, int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, CallbackTabIn preRead, CallbackTabIn postRead, int quantitàStep)
+        {
+            // A return to washer 1 from a washer that is not configured is not a user selection.
+            if (rientroDaTabLavatriceNonEsistente)
+            {
+                rientroDaTabLavatriceNonEsistente = false;
+                return;
+            }
+
+            setAbilitazioniIcone();
+
+            ProprietàTabPage p = (ProprietàTabPage)tabPage.Tag;
+            if (obj.statoConnessione && (p != null) && (p.callbackRead != null))
+            {
+                bool flagVerifica = (sender == verificaPaginaCorrenteToolStripMenuItem) || (sender == verificaTutteLePagineToolStripMenuItem);
+
+                this.Cursor = Cursors.WaitCursor;
+                // 0 steps means no progress bar.
+                BackgroundWorker BW = null;
+                if (quantitàStep > 0)
+                    BW = initBackgroundWorker(quantitàStep, tabPage.Text);
+                if (preRead != null)
+                    preRead(indice1, indice2);
+                bool returnValue = p.callbackRead(indice1, indice2, downloadCompleto, flagResetCurrentItem, flagVerifica);
+                if (BW != null)
+                    BW.CancelAsync();
+                if (flagResetCurrentItem)
+                    objectValueBindingSource.ResetCurrentItem();
+                this.Cursor = Cursors.Default;
+
+                if (flagVerifica)
+                    setVerificato(tabPage, returnValue);
+                else if (returnValue == false)
+                    showError(p.stringaErroreDownload);
+                else
+                    setFull(tabPage, ProprietàTabPage.OrigineDati.Apparato);
+            }
+
+            if (postRead != null)
+                postRead(indice1, indice2);
+        }
+
+        /// <summary>
+        /// Leaving a page. The edits are committed to obj between preEndEdit and postEndEdit. A
+        /// failed check keeps the user on the page. While connected, with upload allowed, a
+        /// modified page is written to the device after confirmation. A null sender is a call
+        /// from code rather than from the user.
+        /// </summary>
+        private void tabOut_Click(object sender, EventArgs e, TabPage tabPage, int indice1, int indice2, bool uploadCompleto, bool flagTC, CallbackTabOutCheck check, CallbackTabOut preEndEdit, CallbackTabOut postEndEdit, int quantitàStep)
+        {
+            // Leaving a washer that is not configured writes nothing.
+            if (rientroDaTabLavatriceNonEsistente)
+                return;
+
+            if (preEndEdit != null)
+                preEndEdit(indice1);
+            objectValueBindingSource.EndEdit();
+            if (postEndEdit != null)
+                postEndEdit(indice1);
+
+            if ((check != null) && !check(indice1))
+            {
+                // The page is selected again as a return, so its enter handler neither reads it
+                // nor clears what the user has to correct.
+                TabControl tabControl = tabPage.Parent as TabControl;
+                if (tabControl != null)
+                {
+                    rientroDaTabLavatriceNonEsistente = true;
+                    tabControl.SelectTab(tabPage);
+                }
+                return;
+            }
+
+            ProprietàTabPage p = (ProprietàTabPage)tabPage.Tag;
+            if ((p != null) && (p.callbackWrite != null) && getModificato(tabPage) && obj.statoConnessione && UpLoad_TSB.Enabled)
+            {
+                if (showQuestion(p.stringaConfermaUpload) == DialogResult.Yes)
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    BackgroundWorker BW = null;
+                    if (quantitàStep > 0)
+                        BW = initBackgroundWorker(quantitàStep, tabPage.Text);
+                    bool returnValue = p.callbackWrite(indice1, indice2, uploadCompleto, flagTC);
+                    if (BW != null)
+                        BW.CancelAsync();
+                    this.Cursor = Cursors.Default;
+
+                    if (returnValue == false)
+                        showError(p.stringaErroreUpload);
+                    else
+                        resetModificato(tabPage);
+                }
+            }
+        }
+        #endregion Funzioni generiche tab
+
+        #region Funzioni tab Configurazione
+        private void configurazionePostRead(int indice1, int indice2)
+        {
+            // The same three steps aperturaFileProgetto takes after loading a configuration.
+            this.Cursor = Cursors.WaitCursor;
+            scriveConfigurazione_dataGridView();
+            Configurazione_dataGridView_CellContentClick(Configurazione_DataGridView, null);
+            setAbilitazioni();
+            this.Cursor = Cursors.Default;
+        }
+
+        private void configurazione_Click(object sender, EventArgs e)
+        {
+            tabIn_Click(sender, e, Configurazione_TP, -1, -1, false, true, null, new CallbackTabIn(configurazionePostRead), 10);
+        }
+
+        private void configurazioneOut_Click(object sender, EventArgs e)
+        {
+            // On leaving, the grid is read back through leggeConfigurazione_dataGridView.
+            tabOut_Click(sender, e, Configurazione_TP, -1, -1, false, false, null, null, new CallbackTabOut(leggeConfigurazione_dataGridView), 10);
+        }
+
+        private void Programmazione_TP_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+        #endregion Funzioni tab Configurazione
+
+        #region Funzioni tab Installazione
+        private void installazione_Click(object sender, EventArgs e)
+        {
+            tabIn_Click(sender, e, Installazione_TP, -1, -1, false, true, null, null, 12);
+        }
+
+        private void installazioneOut_Click(object sender, EventArgs e)
+        {
+            tabOut_Click(sender, e, Installazione_TP, -1, -1, false, false, null, null, null, 12);
+        }
+        #endregion Funzioni tab Installazione
+
+        #region Funzioni tab Lavatrice
+        private void lavatrice_Click(object sender, EventArgs e)
+        {
+            setAbilitazioniIcone();
+            Lavatrici_TC.SelectedTab.Select();
+        }
+
+        private void lavatrice1_Click(object sender, EventArgs e)
+        {
+            tabIn_Click(sender, e, Lavatrice1_TP, 0, -1, false, true, null, null, 7);
+        }
+
+        private void lavatrice1Out_Click(object sender, EventArgs e)
+        {
+            tabOut_Click(sender, e, Lavatrice1_TP, 0, -1, false, false, null, null, null, 7);
+        }
+
+        /// <summary>
+        /// A disabled tab means the washer is not configured: the user is told and sent back to
+        /// washer 1.
+        /// </summary>
+        private void lavatrice2_Click(object sender, EventArgs e)
+        {
+            if (Lavatrice2_TP.Enabled == false)
+            {
+                showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 2));
+                rientroDaTabLavatriceNonEsistente = true;
+                Lavatrici_TC.SelectTab(Lavatrice1_TP);
+            }
+            else
+                tabIn_Click(sender, e, Lavatrice2_TP, 1, -1, false, true, null, null, 7);
+        }
+
+        private void lavatrice2Out_Click(object sender, EventArgs e)
+        {
+            tabOut_Click(sender, e, Lavatrice2_TP, 1, -1, false, false, null, null, null, 7);
+        }
+
+        private void lavatrice3_Click(object sender, EventArgs e)
+        {
+            if (Lavatrice3_TP.Enabled == false)
+            {
+                showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 3));
+                rientroDaTabLavatriceNonEsistente = true;
+                Lavatrici_TC.SelectTab(Lavatrice1_TP);
+            }
+            else
+                tabIn_Click(sender, e, Lavatrice3_TP, 2, -1, false, true, null, null, 7);
+        }
+
+        private void lavatrice3Out_Click(object sender, EventArgs e)
+        {
+            tabOut_Click(sender, e, Lavatrice3_TP, 2, -1, false, false, null, null, null, 7);
+        }
+
+        private void lavatrice4_Click(object sender, EventArgs e)
+        {
+            if (Lavatrice4_TP.Enabled == false)
+            {
+                showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 4));
+                rientroDaTabLavatriceNonEsistente = true;
+                Lavatrici_TC.SelectTab(Lavatrice1_TP);
+            }
+            else
+                tabIn_Click(sender, e, Lavatrice4_TP, 3, -1, false, true, null, null, 7);
+        }
+
+        private void lavatrice4Out_Click(object sender, EventArgs e)
+        {
+            tabOut_Click(sender, e, Lavatrice4_TP, 3, -1, false, false, null, null, null, 7);
+        }
+        #endregion Funzioni tab Lavatrice
+
+        #region Funzioni tab ProdottiChimici
+        private void prodottiChimici_Click(object sender, EventArgs e)
+        {
+            setAbilitazioniIcone();
+            Pompe_TC.SelectedTab.Select();
+        }
+        #endregion Funzioni tab ProdottiChimici
+
+        #region Funzioni IconeTab_TS
+        private void Installazione_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(Installazione_TP);
+        }
+
+        private void Lavatrice_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(Lavatrice_TP);
+        }
+
+        private void ProdottiChimici_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(ProdottiChimici_TP);
+        }
+
+        private void Impostazioni_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(Impostazioni_TP);
+        }
+
+        private void Calibrazione_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(Calibrazione_TP);
+        }
+
+        private void Programmi_TSB_Click(object sender, EventArgs e)
+        {
+            AQUAware_TC.SelectTab(Programmi_TP);
+        }
+
+        private void Installazione_TSB_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ProdottiChimici_TSB_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// First step of the hidden SuperUser sequence: a right click here, then one on
+        /// ProdottiChimici_TSB, brings the counter to the 2 that Allarmi_TSB_MouseUp waits for.
+        /// </summary>
+        private void Installazione_TSB_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                contatoreSuperUser = 1;
+        }
+
+        private void ProdottiChimici_TSB_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                if (contatoreSuperUser == 1)
+                    contatoreSuperUser = 2;
+                else
+                    contatoreSuperUser = 0;
+            }
+        }
+        #endregion Funzioni IconeTab_TS
+
+        #region Funzioni IconeMenuStato_TS
+        private void NuovoProgetto_TSB_Click(object sender, EventArgs e)
+        {
+            nuovoToolStripMenuItem_Click(sender, e);
+        }
+
+        private void AperturaProgetto_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+
+        private void SalvataggioProgetto_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+
+        private void SalvataggioProgettoConNome_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+
+        private void ModificaNLavatrici_TSB_Click(object sender, EventArgs e)
+        {
+            modificaNLavatriciToolStripMenuItem_Click(sender, e);
+        }
+
+        private void Stampa_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Reports and printing");
+        }
+
+        private void Configurazioni_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+
+        private void StatoApparato_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void Radio_TSB_Click(object sender, EventArgs e)
+        {
+            new RadioBluetooth(this, obj, numeroRiconnessioniAutomatiche).ShowDialog();
+        }
+
+        private void BlueTooth_TSB_Click(object sender, EventArgs e)
+        {
+            toggleStatoConnessione(General.tipoComunicazione.Bluetooth);
+        }
+
+        private void PortaSeriale_TSB_Click(object sender, EventArgs e)
+        {
+            toggleStatoConnessione(General.tipoComunicazione.Seriale);
+        }
+
+        private void Internet_TSB_Click(object sender, EventArgs e)
+        {
+            toggleStatoConnessione(General.tipoComunicazione.Internet);
+        }
+
+        private void DownLoad_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void UpLoad_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void Verifica_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void ProgrammaEdit_TSB_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Offline jobs");
+        }
+        #endregion Funzioni IconeMenuStato_TS
+
+        #region Funzioni menu
+        private void downloadTutteLePagineToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void uploadPaginaCorrenteToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void uploadTutteLePagineToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void verificaPaginaCorrenteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void verificaTutteLePagineToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException("Device link");
+        }
+
+        private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Informazioni(this, obj).ShowDialog();
+        }
+
+        private void infoToolStripMenuItem_MouseEnter(object sender, EventArgs e)
+        {
+        }
+        #endregion Funzioni menu
+    }
+}
