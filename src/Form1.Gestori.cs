@@ -319,19 +319,9 @@ namespace LavanderiaPC
             modificaNLavatriciToolStripMenuItem_Click(sender, e);
         }
 
-        private void Stampa_TSB_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Reports and printing");
-        }
-
         private void Configurazioni_TSB_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException("Offline jobs");
-        }
-
-        private void StatoApparato_TSB_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
         }
 
         private void Radio_TSB_Click(object sender, EventArgs e)
@@ -354,21 +344,6 @@ namespace LavanderiaPC
             toggleStatoConnessione(General.tipoComunicazione.Internet);
         }
 
-        private void DownLoad_TSB_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void UpLoad_TSB_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void Verifica_TSB_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
         private void ProgrammaEdit_TSB_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException("Offline jobs");
@@ -376,30 +351,6 @@ namespace LavanderiaPC
         #endregion Funzioni IconeMenuStato_TS
 
         #region Funzioni menu
-        private void downloadTutteLePagineToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void uploadPaginaCorrenteToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void uploadTutteLePagineToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void verificaPaginaCorrenteToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
-
-        private void verificaTutteLePagineToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException("Device link");
-        }
 
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
         {
