@@ -493,6 +493,8 @@ namespace LavanderiaPC
         private void Ok_B_Click(object sender, EventArgs e)
         {
             this.portataPompa_UD.Value = this.PortataPompa_UD.Value;
+            // The page's field is set by code, not typed: its binding is written at once.
+            this.portataPompa_UD.DataBindings["Value"].WriteValue();
 
             if (objectValueBindingSource != null)
                 objectValueBindingSource.EndEdit();

@@ -112,7 +112,9 @@ namespace LavanderiaPC {
                     // Each obj.step increment advances the progress bar started above.
                     this.obj.step++;
 
-                    objectValueBindingSource.ResetCurrentItem( );
+                    // The bindings are reset as a whole: under Mono resetting the current item
+                    // does not refresh the bound controls.
+                    objectValueBindingSource.ResetBindings(false);
                     scriveConfigurazione_dataGridView( );
                     Configurazione_dataGridView_CellContentClick(Configurazione_DataGridView, null);
                     setAbilitazioni( );
@@ -132,7 +134,7 @@ namespace LavanderiaPC {
 
                     this.obj.step++;
 
-                    objectValueBindingSource.ResetCurrentItem( );
+                    objectValueBindingSource.ResetBindings(false);
                     this.obj.step++;
                     scriveImpostazioni_dataGridView( );
                     this.obj.step++;

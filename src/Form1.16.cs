@@ -241,13 +241,13 @@ namespace LavanderiaPC
 			}
 			else if (Internet.tcpClient != null)
 			{
-				// An internet link counts as Internet only for access ND or SIM; any other access
+				// An internet link counts as Internet for access ND, SIM or Cablato; any other access
 				// type is reported as ND.
 				if (Internet.accessoInternet == accessoInternet.ND)
 				{
 					return tipoComunicazione.Internet;
 				}
-				else if (Internet.accessoInternet == accessoInternet.SIM)
+				else if ((Internet.accessoInternet == accessoInternet.SIM) || (Internet.accessoInternet == accessoInternet.Cablato))
 				{
 					return tipoComunicazione.Internet;
 				}
@@ -330,6 +330,8 @@ namespace LavanderiaPC
 				// 5-second period.
 				connessione_T.Interval = 5000;
 				connessione_T.Enabled = true;
+				setAbilitazioniIcone();
+				setAbilitazioni();
 			}
 			else
 			{
@@ -385,10 +387,8 @@ namespace LavanderiaPC
 							{
 								Cursor = Cursors.Default;
 								string err = ex.ToString();
-								// Only the first line of the exception text is shown; this assumes
-								// the text contains a carriage return, since IndexOf returning -1
-								// would make Substring throw.
-								Utility.Instance.showError(err.Substring(0, err.IndexOf("\r")));
+								// Only the first line of the exception text is shown.
+								Utility.Instance.showError(err.Substring(0, err.IndexOf(Environment.NewLine)));
 								disconnetti(false);
 								changeStatoConnessione(true);
 								errore = true;

@@ -93,10 +93,11 @@ namespace LavanderiaPC
                         // copies it; reversing these steps would copy stale values.
                         leggeImpostazioni_dataGridView(-1);
                         obj.copiaImpostazioni(OggettiDaCopiare.ImpostazioniLavatrice.lavatrice, dest);
-                        // The binding source is reset after the copy so controls bound to obj show
-                        // the new values; the grid of the destination machine is then rewritten by
-                        // hand because it is not bound.
-                        objectValueBindingSource.ResetCurrentItem();
+                        // The bindings are reset after the copy so controls bound to obj show the
+                        // new values (under Mono resetting only the current item does not refresh
+                        // them); the grid of the destination machine is then rewritten by hand
+                        // because it is not bound.
+                        objectValueBindingSource.ResetBindings(false);
                         scriveImpostazioni_Lavatrice_dataGridView(dest);
                         Cursor = Cursors.Default;
 
@@ -255,7 +256,7 @@ namespace LavanderiaPC
                         // go only through the bound object, so resetting the binding source is
                         // enough.
                         obj.copiaNomiProgrammi(OggettiDaCopiare.NomiProgrammi.lavatrice, dest);
-                        objectValueBindingSource.ResetCurrentItem();
+                        objectValueBindingSource.ResetBindings(false);
                         Cursor = Cursors.Default;
 
                         setFull(null, ProprietàTabPage.OrigineDati.ImmissioneManuale);

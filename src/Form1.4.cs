@@ -132,6 +132,8 @@ namespace LavanderiaPC
         #region Funzioni tab Programmi
         private void ProgrammaOut_Click(object sender, EventArgs e)
         {
+            // Entering a programme rewrites its grid from obj, so the grid is read back on leaving.
+            leggeProgrammi_dataGridView(-1);
         }
         #endregion Funzioni tab Programmi
 
@@ -166,7 +168,7 @@ namespace LavanderiaPC
                 NomiProgrammi_Lavatrici_TC.SelectTab(NomiProgrammi_Lavatrice1_TP);
                 return;
             }
-            tabIn_Click(sender, e, NomiProgrammi_Lavatrice1_TP, 1, -1, false, true, null, null, 21);
+            tabIn_Click(sender, e, NomiProgrammi_Lavatrice2_TP, 1, -1, false, true, null, null, 21);
         }
 
         private void nomiProgrammi_Lavatrice2Out_Click(object sender, EventArgs e)
@@ -183,7 +185,7 @@ namespace LavanderiaPC
                 NomiProgrammi_Lavatrici_TC.SelectTab(NomiProgrammi_Lavatrice1_TP);
                 return;
             }
-            tabIn_Click(sender, e, NomiProgrammi_Lavatrice1_TP, 2, -1, false, true, null, null, 21);
+            tabIn_Click(sender, e, NomiProgrammi_Lavatrice3_TP, 2, -1, false, true, null, null, 21);
         }
 
         private void nomiProgrammi_Lavatrice3Out_Click(object sender, EventArgs e)
@@ -200,7 +202,7 @@ namespace LavanderiaPC
                 NomiProgrammi_Lavatrici_TC.SelectTab(NomiProgrammi_Lavatrice1_TP);
                 return;
             }
-            tabIn_Click(sender, e, NomiProgrammi_Lavatrice1_TP, 3, -1, false, true, null, null, 21);
+            tabIn_Click(sender, e, NomiProgrammi_Lavatrice4_TP, 3, -1, false, true, null, null, 21);
         }
 
         private void nomiProgrammi_Lavatrice4Out_Click(object sender, EventArgs e)
@@ -679,7 +681,7 @@ namespace LavanderiaPC
                             this.Cursor = Cursors.Default;
                             // Only the first line of the exception text is shown, cut at the first
                             // carriage return, so the user does not see the stack trace.
-                            Utility.Instance.showError(ex.ToString().Substring(0, ex.ToString().IndexOf('\r')));
+                            Utility.Instance.showError(ex.ToString().Substring(0, ex.ToString().IndexOf(Environment.NewLine)));
                             disconnetti(false);
                         }
                         // Runs on success and on failure, so the connection indicator always
@@ -844,6 +846,10 @@ namespace LavanderiaPC
 
         private void connessione_T_Tick(object sender, EventArgs e)
         {
+            // A link closed by the plant's side is taken up again at once, without the checks of
+            // a new connection.
+            if ((Internet.tcpClient != null) && Internet.tcpClient.Client.Poll(0, SelectMode.SelectRead) && (Internet.tcpClient.Available == 0))
+                riconnessioneRapida();
         }
 
         /// <summary>

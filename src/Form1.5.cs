@@ -594,7 +594,7 @@ namespace LavanderiaPC
             // freshly read hours.
             updateCell(dgv, getCoordinata(General.tipoOggettoGrafico.Pompe, posiz, General.tipoCoordinata.Riga), getCoordinata(General.tipoOggettoGrafico.Pompe, posiz, General.tipoCoordinata.Colonna), obj.Configurazione_Pompa_Portata[posiz].ToString(), obj.Configurazione_Pompa_OreFunzionamento[posiz].ToString());
 
-            Programmi_dataGridView_CellContentClick(dgv, null);
+            Configurazione_dataGridView_CellContentClick(dgv, null);
             Cursor = Cursors.Default;
         }
 

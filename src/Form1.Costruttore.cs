@@ -58,6 +58,7 @@ namespace LavanderiaPC
             int parentesi = cartellaDatiToolStripMenuItem.Text.IndexOf('(');
             cartellaDatiToolStripMenuItem.Text = ((parentesi >= 0) ? cartellaDatiToolStripMenuItem.Text.Substring(0, parentesi) : cartellaDatiToolStripMenuItem.Text + " ") + "(" + Settings.Default.CartellaDati + ")";
             debugToolStripMenuItem.Checked = Settings.Default.Debug;
+            uploadCalibrazioneSuUploadCompleto_CB.Text = obj.Configurazioni_UploadCalibrazione;
 
             // InitializeComponent binds only to the ObjectValue type; this line replaces it with
             // the live instance. It comes last, because obj's values raise the controls' change
@@ -75,6 +76,9 @@ namespace LavanderiaPC
         private void Form1_Load(object sender, EventArgs e)
         {
             nuovoProgetto(null, ObjectValue.QuantitàMaxLavatrici(), ObjectValue.QuantitàMaxPompe());
+            // The start-up project leaves the programme grids empty; they are filled here, so
+            // that every grid holds its programme when the grids are read back into obj.
+            scriveProgrammi_dataGridView();
             changeStatoConnessione(false);
             // Only the Bluetooth device needs the PC radio switched on.
             RadioBluetooth_T.Enabled = (Costanti.TIPO_APPARATO == General.tipoApparato.Lavanderia);

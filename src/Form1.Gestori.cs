@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
+using LavanderiaPC.Properties;
 
 namespace LavanderiaPC
 {
@@ -78,12 +80,16 @@ namespace LavanderiaPC
             if ((check != null) && !check(indice1))
             {
                 // The page is selected again as a return, so its enter handler neither reads it
-                // nor clears what the user has to correct.
+                // nor clears what the user has to correct. The selection waits for the change of
+                // page under way to end: under Mono a selection made inside it does not hold.
                 TabControl tabControl = tabPage.Parent as TabControl;
                 if (tabControl != null)
                 {
-                    rientroDaTabLavatriceNonEsistente = true;
-                    tabControl.SelectTab(tabPage);
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        rientroDaTabLavatriceNonEsistente = true;
+                        tabControl.SelectTab(tabPage);
+                    }));
                 }
                 return;
             }
@@ -133,9 +139,23 @@ namespace LavanderiaPC
             tabOut_Click(sender, e, Configurazione_TP, -1, -1, false, false, null, null, new CallbackTabOut(leggeConfigurazione_dataGridView), 10);
         }
 
+        /// <summary>
+        /// The Programmazione tab ends the configuration: once confirmed, the window takes the
+        /// programming pages and a new programming project with the configured counts. Otherwise
+        /// the user stays on Configurazione.
+        /// </summary>
         private void Programmazione_TP_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            if (showQuestion(StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text) == DialogResult.Yes)
+            {
+                Costanti.TIPO_OPERAZIONE = General.tipoOperazione.SoloProgrammazione;
+                setAbilitazioniIniziali();
+                nuovoProgetto(sender, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe);
+                selezioneTabPrincipale();
+                clickTabPrincipale();
+            }
+            else
+                AQUAware_TC.SelectTab(Configurazione_TP);
         }
         #endregion Funzioni tab Configurazione
 
@@ -299,19 +319,90 @@ namespace LavanderiaPC
             nuovoToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// Opens a project file of the current device type and operation from the data folder.
+        /// The counts are read from the file; the project then takes the file's name.
+        /// </summary>
         private void AperturaProgetto_TSB_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            if (checkSovrascrittura(false) == DialogResult.Yes)
+            {
+                OpenFileDialog fileDialog = new OpenFileDialog();
+                fileDialog.InitialDirectory = Settings.Default.CartellaDati;
+                fileDialog.Filter = getFileFilter();
+                if (fileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    if (aperturaFileProgetto(-1, -1, fileDialog.FileName, true, AperturaProgetto_TSB.Text))
+                    {
+                        nomeProgetto = fileDialog.FileName;
+                        updateTitoloFinestra();
+                        clickTabPrincipale();
+                    }
+                }
+            }
         }
 
+        /// <summary>
+        /// A project that has no file yet ("Default" or "New") is saved under a new name.
+        /// </summary>
         private void SalvataggioProgetto_TSB_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            if ((nomeProgetto.Length == 0) || nomeProgetto.Equals("Default") || nomeProgetto.Equals("New"))
+                SalvataggioProgettoConNome_TSB_Click(sender, e);
+            else
+                salvataggioFileProgetto(nomeProgetto);
         }
 
         private void SalvataggioProgettoConNome_TSB_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            SaveFileDialog fileDialog = new SaveFileDialog();
+            fileDialog.InitialDirectory = Settings.Default.CartellaDati;
+            fileDialog.Filter = getFileFilter();
+            if (fileDialog.ShowDialog() == DialogResult.OK)
+                salvataggioFileProgetto(fileDialog.FileName);
+        }
+
+        /// <summary>
+        /// Writes the project file. The grids still being edited are read back into obj first. If
+        /// some page holds no data, the page states are shown in their save mode and the file is
+        /// written only when the user goes on.
+        /// </summary>
+        private void salvataggioFileProgetto(string nomeFile)
+        {
+            objectValueBindingSource.EndEdit();
+            if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                leggeConfigurazione_dataGridView(-1);
+            else
+            {
+                leggeImpostazioni_dataGridView(-1);
+                leggeProgrammi_dataGridView(-1);
+            }
+            if (getFullTotaleAnd(true, false) == false)
+            {
+                obj.StatoPagine = -1;
+                if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                    new StatoPagineConfigurazione(this, obj, StatoPagineConfigurazione.TipoFinestra.PerSalvataggioOUpload).ShowDialog();
+                else
+                    new StatoPagine(this, obj, true, false, StatoPagine.TipoFinestra.PerSalvataggioOUpload).ShowDialog();
+                if (obj.StatoPagine != 0)
+                    return;
+            }
+
+            this.Cursor = Cursors.WaitCursor;
+            Stream myStream = new FileStream(nomeFile, FileMode.Create, FileAccess.Write);
+            if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
+                obj.registersToFileConfigurazione(myStream);
+            else
+                obj.registersToFileProgrammazione(myStream);
+            myStream.Close();
+            this.Cursor = Cursors.Default;
+
+            nomeProgetto = nomeFile;
+            updateTitoloFinestra();
+            // As after opening a file: offline the saved pages are no longer modified; connected,
+            // they stay modified until they are written to the device.
+            if (obj.statoConnessione == false)
+                resetModificatoTotale(true, false);
         }
 
         private void ModificaNLavatrici_TSB_Click(object sender, EventArgs e)
@@ -319,9 +410,12 @@ namespace LavanderiaPC
             modificaNLavatriciToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// The toolbar button opens the Configurazioni menu, which has the same icon.
+        /// </summary>
         private void Configurazioni_TSB_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            configurazioniToolStripMenuItem.ShowDropDown();
         }
 
         private void Radio_TSB_Click(object sender, EventArgs e)
@@ -344,9 +438,13 @@ namespace LavanderiaPC
             toggleStatoConnessione(General.tipoComunicazione.Internet);
         }
 
+        /// <summary>
+        /// Places the block chosen in the palette into the selected cell of the programme shown,
+        /// as a double click on the cell does.
+        /// </summary>
         private void ProgrammaEdit_TSB_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException("Offline jobs");
+            Programmi_dataGridView_CellContentDoubleClick(getProgrammaDataGridView(CellaSelezionata.lavatrice, CellaSelezionata.programma), null);
         }
         #endregion Funzioni IconeMenuStato_TS
 

@@ -102,6 +102,27 @@ namespace Modbus
             return registri;
         }
 
+        /// <summary>FC04</summary>
+        public ushort[] ReadInputRegisters(byte slaveAddress, ushort startAddress, ushort numberOfPoints, bool isRetry)
+        {
+            byte[] dati = transazione(slaveAddress, 0x04, new byte[] { hi(startAddress), lo(startAddress), hi(numberOfPoints), lo(numberOfPoints) }, isRetry);
+            controlla(dati.Length == 1 + 2 * numberOfPoints && dati[0] == dati.Length - 1, Errors.WRONG_MESSAGE_LEN, isRetry);
+            ushort[] registri = new ushort[numberOfPoints];
+            for (int i = 0; i < numberOfPoints; i++)
+            {
+                registri[i] = (ushort)((dati[1 + 2 * i] << 8) | dati[2 + 2 * i]);
+            }
+            return registri;
+        }
+
+        /// <summary>FC06: il dispositivo risponde con l'eco della richiesta.</summary>
+        public void WriteSingleRegister(byte slaveAddress, ushort registerAddress, ushort value, bool isRetry)
+        {
+            byte[] richiesta = new byte[] { hi(registerAddress), lo(registerAddress), hi(value), lo(value) };
+            byte[] dati = transazione(slaveAddress, 0x06, richiesta, isRetry);
+            controlla(Convert.ToBase64String(dati) == Convert.ToBase64String(richiesta), Errors.WRONG_RESPONSE_VALUE, isRetry);
+        }
+
         /// <summary>FC05: il dispositivo risponde con l'eco della richiesta.</summary>
         public void WriteSingleCoil(byte slaveAddress, ushort coilAddress, bool value, bool isRetry)
         {

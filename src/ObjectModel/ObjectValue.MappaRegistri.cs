@@ -281,6 +281,39 @@ namespace LavanderiaPC.ObjectModel
         }
 
         /// <summary>
+        /// Comandi all'apparato, fuori dalle pagine: coil scritti con WriteSingleCoil (quelli per
+        /// lavatrice o pompa sono consecutivi, uno per indice) e due registri scritti con
+        /// WriteSingleRegister, nei registri liberi della pagina Identificazione.
+        /// </summary>
+        public struct Comandi
+        {
+            public const ushort Dummy = 0x0000;
+            public const ushort DisconnectModem = 0x0001;
+            public const ushort BluetoothPrioritario = 0x0002;
+            public const ushort IdentificazioneSchede = 0x0003;
+            public const ushort ResetCompletoE2prom = 0x0004;
+            public const ushort ResetAllarmi = 0x0005;
+            public const ushort ManutenzioneTubiEffettuata = 0x0006;
+            public const ushort ResetStatisticheLavaggi = 0x0010;   // 4 coil, uno per lavatrice
+            public const ushort ResetStatistichePompe = 0x0014;     // 4 coil, uno per lavatrice
+            public const ushort ResetOreFunzionamentoPompa = 0x0020; // 10 coil, uno per pompa
+            public const ushort Pompa = 0x0030;                     // 10 coil: pompa in calibrazione
+            public const ushort AdescamentoPompa = 0x0040;          // 10 coil: pompa in adescamento
+            public const ushort RegistroNumeroPompa = 0x0018;
+            public const ushort RegistroNumeroSchedaSegnali = 0x0019;
+        }
+
+        /// <summary>
+        /// Ingressi discreti dell'apparato: le funzioni che gestisce, letti con il tipo apparato.
+        /// </summary>
+        public struct Ingressi
+        {
+            public const ushort GestioneCaricoParziale = 0x0000;
+            public const ushort GestioneLavatrici250kg = 0x0001;    // 4 ingressi, uno per lavatrice
+            public const ushort Quantità = 5;
+        }
+
+        /// <summary>
         /// Elementi della pagina per il tipo di apparato in uso (per esempio 1 lavatrice sull'EWL).
         /// </summary>
         public static int QuantitàElementi(Pagina pagina)

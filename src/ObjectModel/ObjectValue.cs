@@ -37,8 +37,22 @@ namespace LavanderiaPC.ObjectModel
         public int tipoDownloadUploadVerifica = -1;
         // 0 = continuare il salvataggio o l'upload, -1 = annullato
         public int StatoPagine = -1;
-        public string Configurazioni_UploadCalibrazione = "";
         #endregion
+
+        /// <summary>
+        /// La scelta del menu Configurazioni (testo Sì/No della lingua corrente): se un upload
+        /// completo porta anche la calibrazione. Vive nelle impostazioni, dove la leggono l'apertura
+        /// di un progetto e l'upload.
+        /// </summary>
+        public string Configurazioni_UploadCalibrazione
+        {
+            get { return General.Instance.boolToString(Properties.Settings.Default.UploadCalibrazione); }
+            set
+            {
+                Properties.Settings.Default.UploadCalibrazione = General.Instance.getBool(value);
+                Properties.Settings.Default.Save();
+            }
+        }
 
         public ObjectValue(Form1 form1)
         {
@@ -311,7 +325,7 @@ namespace LavanderiaPC.ObjectModel
             {
                 return true;
             }
-            throw new NotImplementedException("Device link");
+            return getIngressoApparato(Ingressi.GestioneCaricoParziale);
         }
 
         /// <summary>
@@ -324,7 +338,7 @@ namespace LavanderiaPC.ObjectModel
             {
                 return true;
             }
-            throw new NotImplementedException("Device link");
+            return getIngressoApparato(Ingressi.GestioneLavatrici250kg + lavatrice);
         }
         #endregion
     }

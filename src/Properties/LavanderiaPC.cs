@@ -39,6 +39,20 @@ namespace LavanderiaPC.Properties
             }
         }
 
+        /// <summary>
+        /// Under Mono a setting still at its default value is saved empty, and the next start
+        /// cannot use it (an empty serial port name throws); each value is set again first, so
+        /// that every setting is saved as it is.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsPropertyValue valore in this.PropertyValues)
+            {
+                valore.PropertyValue = valore.PropertyValue;
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("it-IT")]
@@ -589,6 +603,7 @@ namespace LavanderiaPC.ObjectModel
             form1.Cursor = Cursors.WaitCursor;
             try {
                 sleepBeforeTx(form1, 0);
+                registersDaLeggere = BasicObject.Instance.master.ReadInputRegisters(BasicObject.Instance.indirizzoSlave, startAddress, numRegisters, false);
                 esito = true;
                 form1.TCDummy_T.Stop();
                 form1.TCDummy_T.Start();
@@ -741,6 +756,7 @@ namespace LavanderiaPC.ObjectModel
             form1.Cursor = Cursors.WaitCursor;
             try {
                 sleepBeforeTx(form1, 0);
+                BasicObject.Instance.master.WriteSingleRegister(BasicObject.Instance.indirizzoSlave, registerAddress, value, false);
                 form1.TCDummy_T.Stop();
                 form1.TCDummy_T.Start();
                 flagSuccessfull = true;

@@ -1,7 +1,8 @@
 // Stand-in for the laundry's dosing controller (the device), which is not rebuilt.
 // A Modbus ASCII slave (address 1) on a TCP port of 127.0.0.1: it keeps coils, discrete inputs
-// and holding registers in memory, answers function codes 02, 03, 05 and 16 from them and stores
-// what is written. Frames with a wrong LRC or for another address get no answer.
+// and holding registers in memory, answers function codes 02, 03, 04, 05, 06 and 16 from them and
+// stores what is written. It has one register space: 04 reads the same registers as 03. Frames
+// with a wrong LRC or for another address get no answer.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -22,6 +23,7 @@ namespace ApparatoModbus
         public readonly Dictionary<ushort, ushort> registri = new Dictionary<ushort, ushort>();
 
         private TcpListener listener;
+        private readonly List<TcpClient> collegamenti = new List<TcpClient>();
 
         /// <summary>
         /// Immagine iniziale: una riga per gruppo, "coil|input|holding indirizzo valore [valore ...]",
@@ -67,6 +69,10 @@ namespace ApparatoModbus
                     while (true)
                     {
                         TcpClient client = listener.AcceptTcpClient();
+                        lock (collegamenti)
+                        {
+                            collegamenti.Add(client);
+                        }
                         new Thread(() => servi(client)) { IsBackground = true }.Start();
                     }
                 }
@@ -83,6 +89,19 @@ namespace ApparatoModbus
         public void ferma()
         {
             listener.Stop();
+        }
+
+        /// <summary>Chiude i collegamenti aperti, come un apparato che perde la linea; ne accetta di nuovi.</summary>
+        public void interrompi()
+        {
+            lock (collegamenti)
+            {
+                foreach (TcpClient client in collegamenti)
+                {
+                    client.Close();
+                }
+                collegamenti.Clear();
+            }
         }
 
         private void servi(TcpClient client)
@@ -109,6 +128,10 @@ namespace ApparatoModbus
                 catch (IOException)
                 {
                     // collegamento chiuso dal PC
+                }
+                catch (ObjectDisposedException)
+                {
+                    // collegamento chiuso da interrompi
                 }
             }
         }
@@ -159,6 +182,7 @@ namespace ApparatoModbus
                         risposta.AddRange(bits);
                         break;
                     case 0x03:
+                    case 0x04:
                         if (quantita < 1 || quantita > 125)
                         {
                             return eccezione(funzione, 3);
@@ -178,6 +202,10 @@ namespace ApparatoModbus
                             return eccezione(funzione, 3);
                         }
                         coils[indirizzo] = quantita == 0xFF00;
+                        risposta.AddRange(new byte[] { richiesta[2], richiesta[3], richiesta[4], richiesta[5] });
+                        break;
+                    case 0x06:
+                        registri[indirizzo] = quantita;
                         risposta.AddRange(new byte[] { richiesta[2], richiesta[3], richiesta[4], richiesta[5] });
                         break;
                     case 0x10:

@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
 using Xunit;
 
+// The tests share the program's globals (Costanti, Settings, the open forms): one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LavanderiaPC.Tests
 {
     public class AvvioTests
@@ -52,6 +55,9 @@ namespace LavanderiaPC.Tests
                     timer.Stop();
                     Console.WriteLine("Form1 " + Costanti.TIPO_APPARATO + " " + form1.Text.Substring(form1.Text.LastIndexOf(' ') + 1));
                     Console.Out.Flush();
+                    // A third argument names a scenario to run on the shown Form1 (FormDiProva).
+                    if (args.Length > 2)
+                        FormDiProva.EseguiScenario(form1, args[2]);
                     Environment.Exit(0);
                 }
             };
