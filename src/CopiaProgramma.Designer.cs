@@ -108,9 +108,9 @@ namespace LavanderiaPC
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Label CopiaProgramma_Descrizione_L;
+        protected System.Windows.Forms.Label CopiaProgramma_Descrizione_L;
         private System.Windows.Forms.RadioButton CopiaProgramma_ProgrammaSelezionato_RB;
-        private System.Windows.Forms.RadioButton CopiaProgramma_TuttiIProgrammi_RB;
+        protected System.Windows.Forms.RadioButton CopiaProgramma_TuttiIProgrammi_RB;
         private System.Windows.Forms.RadioButton CopiaProgramma_ProgrammiScelti_RB;
         private System.Windows.Forms.CheckedListBox CopiaProgramma_ProgrammiDestinatari_CLB;
         private System.Windows.Forms.Button CopiaProgramma_Ok_B;

@@ -44,7 +44,7 @@ namespace LavanderiaPC
                 if (BW != null)
                     BW.CancelAsync();
                 if (flagResetCurrentItem)
-                    objectValueBindingSource.ResetBindings(false);
+                    objectValueBindingSource.ResetCurrentItem();
                 this.Cursor = Cursors.Default;
 
                 if (flagVerifica)

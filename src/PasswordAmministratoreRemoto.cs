@@ -179,7 +179,7 @@ namespace LavanderiaPC
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                this.objectValueBindingSource.ResetBindings(false);
+                this.objectValueBindingSource.ResetCurrentItem();
                 this.Cursor = Cursors.Default;
             }
         }

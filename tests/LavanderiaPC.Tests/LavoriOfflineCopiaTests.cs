@@ -60,11 +60,11 @@ namespace LavanderiaPC.Tests
             Console.WriteLine("tutti: " + cella(form1, 2, 0));
 
             lavatrici.SelectTab(Campo<TabPage>(form1, "Programmi_Lavatrice1_TP"));
-            Con(() => Clicca(form1, "ProgrammaIncolla_TSB"), Dialogo<CopiaProgrammaS>("CopiaProgrammaS_Ok_B", f =>
+            Con(() => Clicca(form1, "ProgrammaIncolla_TSB"), Dialogo<CopiaProgrammaS>("CopiaProgramma_Ok_B", f =>
             {
-                Campo<RadioButton>(f, "CopiaProgrammaS_ProgrammiScelti_RB").Checked = true;
-                Campo<CheckedListBox>(f, "CopiaProgrammaS_ProgrammiDestinatari_CLB").SetItemChecked(3, true);
-                Campo<CheckedListBox>(f, "CopiaProgrammaS_ProgrammiDestinatari_CLB").SetItemChecked(5, true);
+                Campo<RadioButton>(f, "CopiaProgramma_ProgrammiScelti_RB").Checked = true;
+                Campo<CheckedListBox>(f, "CopiaProgramma_ProgrammiDestinatari_CLB").SetItemChecked(3, true);
+                Campo<CheckedListBox>(f, "CopiaProgramma_ProgrammiDestinatari_CLB").SetItemChecked(5, true);
             }));
             Console.WriteLine("scelti: " + cella(form1, 0, 3) + " " + cella(form1, 0, 4) + " " + cella(form1, 0, 5));
 
