@@ -465,7 +465,7 @@ namespace LavanderiaPC
 								changeStatoConnessione(true);
 							}
 							Cursor = Cursors.WaitCursor;
-							objectValueBindingSource.ResetCurrentItem();
+							objectValueBindingSource.ResetBindings(false);
 							Cursor = Cursors.Default;
 						}
 						break;
@@ -507,7 +507,7 @@ namespace LavanderiaPC
 									}
 
 									Cursor = Cursors.WaitCursor;
-									objectValueBindingSource.ResetCurrentItem();
+									objectValueBindingSource.ResetBindings(false);
 									Cursor = Cursors.Default;
 								}
 							}

@@ -66,7 +66,7 @@ namespace LavanderiaPC
             }
             CellaSelezionata.lavatrice = lavatriceSelezionata;
             CellaSelezionata.programma = programmaSelezionato;
-            objectValueBindingSource.ResetCurrentItem();
+            objectValueBindingSource.ResetBindings(false);
         }
 
         private void uploadPaginaCorrenteToolStripMenuItem1_Click(object sender, EventArgs e)

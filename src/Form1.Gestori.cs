@@ -44,7 +44,7 @@ namespace LavanderiaPC
                 if (BW != null)
                     BW.CancelAsync();
                 if (flagResetCurrentItem)
-                    objectValueBindingSource.ResetCurrentItem();
+                    objectValueBindingSource.ResetBindings(false);
                 this.Cursor = Cursors.Default;
 
                 if (flagVerifica)

@@ -179,7 +179,7 @@ namespace LavanderiaPC
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                this.objectValueBindingSource.ResetCurrentItem();
+                this.objectValueBindingSource.ResetBindings(false);
                 this.Cursor = Cursors.Default;
             }
         }
