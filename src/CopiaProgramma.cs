@@ -23,13 +23,13 @@ namespace LavanderiaPC
 
             InitializeComponent();
 
-            CopiaProgramma_Descrizione_L.Text = "Programma " + (programmaPartenza + 1) + " della lavatrice " + (lavatricePartenza + 1) + " da incollare nella lavatrice " + (lavatriceDestinazione + 1) + ":";
-            CopiaProgramma_ProgrammaSelezionato_RB.Text = "Nel programma selezionato (" + (programmaDestinazione + 1) + ")";
-            CopiaProgramma_TuttiIProgrammi_RB.Text = "Tutti i programmi della lavatrice " + (lavatricePartenza + 1) + " nella lavatrice " + (lavatriceDestinazione + 1);
+            CopiaProgramma_Descrizione_L.Text = string.Format(StringheLocalizzate.Instance.SL_ProgrammaDaIncollare.Text, programmaPartenza + 1, lavatricePartenza + 1, lavatriceDestinazione + 1);
+            CopiaProgramma_ProgrammaSelezionato_RB.Text += " (" + (programmaDestinazione + 1) + ")";
+            CopiaProgramma_TuttiIProgrammi_RB.Text = string.Format(StringheLocalizzate.Instance.SL_TuttiIProgrammiLavatrice.Text, lavatricePartenza + 1, lavatriceDestinazione + 1);
             for (int j = 0; j < 20; j++)
             {
                 string nomeProgramma = form1.getNomeProgramma(lavatriceDestinazione, j).Trim('\0', ' ');
-                CopiaProgramma_ProgrammiDestinatari_CLB.Items.Add("Programma " + (j + 1) + ((nomeProgramma.Length > 0) ? " (" + nomeProgramma + ")" : ""), j == programmaDestinazione);
+                CopiaProgramma_ProgrammiDestinatari_CLB.Items.Add(StringheLocalizzate.Instance.SL_Programma.Text + " " + (j + 1) + ((nomeProgramma.Length > 0) ? " (" + nomeProgramma + ")" : ""), j == programmaDestinazione);
             }
         }
 

@@ -17,7 +17,7 @@ namespace LavanderiaPC
         {
             // Tutti i programmi di una lavatrice in se stessa non cambierebbero nulla.
             CopiaProgramma_TuttiIProgrammi_RB.Visible = false;
-            CopiaProgramma_Descrizione_L.Text = "Programma " + (programmaPartenza + 1) + " della lavatrice " + (lavatricePartenza + 1) + " da incollare:";
+            CopiaProgramma_Descrizione_L.Text = string.Format(StringheLocalizzate.Instance.SL_ProgrammaDaIncollareS.Text, programmaPartenza + 1, lavatricePartenza + 1);
         }
     }
 }

@@ -15,6 +15,7 @@ namespace LavanderiaPC
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Login));
             this.Login_Password_L = new System.Windows.Forms.Label();
             this.Login_Password_TB = new System.Windows.Forms.TextBox();
             this.Login_Ok_B = new System.Windows.Forms.Button();
@@ -24,50 +25,41 @@ namespace LavanderiaPC
             // 
             // Login_Password_L
             // 
-            this.Login_Password_L.Location = new System.Drawing.Point(12, 15);
+            resources.ApplyResources(this.Login_Password_L, "Login_Password_L");
             this.Login_Password_L.Name = "Login_Password_L";
-            this.Login_Password_L.Size = new System.Drawing.Size(140, 20);
-            this.Login_Password_L.Text = "Password amministratore";
             // 
             // Login_Password_TB
             // 
-            this.Login_Password_TB.Location = new System.Drawing.Point(160, 12);
+            resources.ApplyResources(this.Login_Password_TB, "Login_Password_TB");
             this.Login_Password_TB.MaxLength = 4;
             this.Login_Password_TB.Name = "Login_Password_TB";
-            this.Login_Password_TB.Size = new System.Drawing.Size(100, 20);
             this.Login_Password_TB.UseSystemPasswordChar = true;
             // 
             // Login_Ok_B
             // 
-            this.Login_Ok_B.Location = new System.Drawing.Point(12, 50);
+            resources.ApplyResources(this.Login_Ok_B, "Login_Ok_B");
             this.Login_Ok_B.Name = "Login_Ok_B";
-            this.Login_Ok_B.Size = new System.Drawing.Size(75, 25);
-            this.Login_Ok_B.Text = "OK";
             this.Login_Ok_B.UseVisualStyleBackColor = true;
             this.Login_Ok_B.Click += new System.EventHandler(this.Login_Ok_B_Click);
             // 
             // Login_SolaLettura_B
             // 
-            this.Login_SolaLettura_B.Location = new System.Drawing.Point(93, 50);
+            resources.ApplyResources(this.Login_SolaLettura_B, "Login_SolaLettura_B");
             this.Login_SolaLettura_B.Name = "Login_SolaLettura_B";
-            this.Login_SolaLettura_B.Size = new System.Drawing.Size(86, 25);
-            this.Login_SolaLettura_B.Text = "Sola lettura";
             this.Login_SolaLettura_B.UseVisualStyleBackColor = true;
             this.Login_SolaLettura_B.Click += new System.EventHandler(this.Login_SolaLettura_B_Click);
             // 
             // Login_Annulla_B
             // 
-            this.Login_Annulla_B.Location = new System.Drawing.Point(185, 50);
+            resources.ApplyResources(this.Login_Annulla_B, "Login_Annulla_B");
             this.Login_Annulla_B.Name = "Login_Annulla_B";
-            this.Login_Annulla_B.Size = new System.Drawing.Size(75, 25);
-            this.Login_Annulla_B.Text = "Annulla";
             this.Login_Annulla_B.UseVisualStyleBackColor = true;
             this.Login_Annulla_B.Click += new System.EventHandler(this.Login_Annulla_B_Click);
             // 
             // Login
             // 
             this.AcceptButton = this.Login_Ok_B;
-            this.ClientSize = new System.Drawing.Size(272, 87);
+            resources.ApplyResources(this, "$this");
             this.ControlBox = false;
             this.Controls.Add(this.Login_Password_L);
             this.Controls.Add(this.Login_Password_TB);
@@ -80,7 +72,6 @@ namespace LavanderiaPC
             this.Name = "Login";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Accesso all'apparato";
             this.Load += new System.EventHandler(this.Login_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

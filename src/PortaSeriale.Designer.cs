@@ -15,6 +15,7 @@ namespace LavanderiaPC
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PortaSeriale));
             this.PortaSeriale_Porta_L = new System.Windows.Forms.Label();
             this.PortaSeriale_Porta_CB = new System.Windows.Forms.ComboBox();
             this.PortaSeriale_Velocità_L = new System.Windows.Forms.Label();
@@ -36,122 +37,97 @@ namespace LavanderiaPC
             // 
             // PortaSeriale_Porta_L
             // 
-            this.PortaSeriale_Porta_L.Location = new System.Drawing.Point(12, 15);
+            resources.ApplyResources(this.PortaSeriale_Porta_L, "PortaSeriale_Porta_L");
             this.PortaSeriale_Porta_L.Name = "PortaSeriale_Porta_L";
-            this.PortaSeriale_Porta_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_Porta_L.Text = "Porta";
             // 
             // PortaSeriale_Porta_CB
             // 
-            this.PortaSeriale_Porta_CB.Location = new System.Drawing.Point(140, 12);
+            resources.ApplyResources(this.PortaSeriale_Porta_CB, "PortaSeriale_Porta_CB");
             this.PortaSeriale_Porta_CB.Name = "PortaSeriale_Porta_CB";
-            this.PortaSeriale_Porta_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_Velocità_L
             // 
-            this.PortaSeriale_Velocità_L.Location = new System.Drawing.Point(12, 45);
+            resources.ApplyResources(this.PortaSeriale_Velocità_L, "PortaSeriale_Velocità_L");
             this.PortaSeriale_Velocità_L.Name = "PortaSeriale_Velocità_L";
-            this.PortaSeriale_Velocità_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_Velocità_L.Text = "Velocità (baud)";
             // 
             // PortaSeriale_Velocità_CB
             // 
-            this.PortaSeriale_Velocità_CB.Items.AddRange(new object[] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" });
-            this.PortaSeriale_Velocità_CB.Location = new System.Drawing.Point(140, 42);
+            this.PortaSeriale_Velocità_CB.Items.AddRange(new object[] { resources.GetString("PortaSeriale_Velocità_CB.Items"), resources.GetString("PortaSeriale_Velocità_CB.Items1"), resources.GetString("PortaSeriale_Velocità_CB.Items2"), resources.GetString("PortaSeriale_Velocità_CB.Items3"), resources.GetString("PortaSeriale_Velocità_CB.Items4"), resources.GetString("PortaSeriale_Velocità_CB.Items5"), resources.GetString("PortaSeriale_Velocità_CB.Items6"), resources.GetString("PortaSeriale_Velocità_CB.Items7") });
+            resources.ApplyResources(this.PortaSeriale_Velocità_CB, "PortaSeriale_Velocità_CB");
             this.PortaSeriale_Velocità_CB.Name = "PortaSeriale_Velocità_CB";
-            this.PortaSeriale_Velocità_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_BitDati_L
             // 
-            this.PortaSeriale_BitDati_L.Location = new System.Drawing.Point(12, 75);
+            resources.ApplyResources(this.PortaSeriale_BitDati_L, "PortaSeriale_BitDati_L");
             this.PortaSeriale_BitDati_L.Name = "PortaSeriale_BitDati_L";
-            this.PortaSeriale_BitDati_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_BitDati_L.Text = "Bit di dati";
             // 
             // PortaSeriale_BitDati_CB
             // 
             this.PortaSeriale_BitDati_CB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PortaSeriale_BitDati_CB.Items.AddRange(new object[] { "5", "6", "7", "8" });
-            this.PortaSeriale_BitDati_CB.Location = new System.Drawing.Point(140, 72);
+            this.PortaSeriale_BitDati_CB.Items.AddRange(new object[] { resources.GetString("PortaSeriale_BitDati_CB.Items"), resources.GetString("PortaSeriale_BitDati_CB.Items1"), resources.GetString("PortaSeriale_BitDati_CB.Items2"), resources.GetString("PortaSeriale_BitDati_CB.Items3") });
+            resources.ApplyResources(this.PortaSeriale_BitDati_CB, "PortaSeriale_BitDati_CB");
             this.PortaSeriale_BitDati_CB.Name = "PortaSeriale_BitDati_CB";
-            this.PortaSeriale_BitDati_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_Parità_L
             // 
-            this.PortaSeriale_Parità_L.Location = new System.Drawing.Point(12, 105);
+            resources.ApplyResources(this.PortaSeriale_Parità_L, "PortaSeriale_Parità_L");
             this.PortaSeriale_Parità_L.Name = "PortaSeriale_Parità_L";
-            this.PortaSeriale_Parità_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_Parità_L.Text = "Parità";
             // 
             // PortaSeriale_Parità_CB
             // 
             this.PortaSeriale_Parità_CB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.PortaSeriale_Parità_CB.Items.AddRange(new object[] { System.IO.Ports.Parity.None, System.IO.Ports.Parity.Odd, System.IO.Ports.Parity.Even, System.IO.Ports.Parity.Mark, System.IO.Ports.Parity.Space });
-            this.PortaSeriale_Parità_CB.Location = new System.Drawing.Point(140, 102);
+            resources.ApplyResources(this.PortaSeriale_Parità_CB, "PortaSeriale_Parità_CB");
             this.PortaSeriale_Parità_CB.Name = "PortaSeriale_Parità_CB";
-            this.PortaSeriale_Parità_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_BitStop_L
             // 
-            this.PortaSeriale_BitStop_L.Location = new System.Drawing.Point(12, 135);
+            resources.ApplyResources(this.PortaSeriale_BitStop_L, "PortaSeriale_BitStop_L");
             this.PortaSeriale_BitStop_L.Name = "PortaSeriale_BitStop_L";
-            this.PortaSeriale_BitStop_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_BitStop_L.Text = "Bit di stop";
             // 
             // PortaSeriale_BitStop_CB
             // 
             this.PortaSeriale_BitStop_CB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.PortaSeriale_BitStop_CB.Items.AddRange(new object[] { System.IO.Ports.StopBits.One, System.IO.Ports.StopBits.OnePointFive, System.IO.Ports.StopBits.Two });
-            this.PortaSeriale_BitStop_CB.Location = new System.Drawing.Point(140, 132);
+            resources.ApplyResources(this.PortaSeriale_BitStop_CB, "PortaSeriale_BitStop_CB");
             this.PortaSeriale_BitStop_CB.Name = "PortaSeriale_BitStop_CB";
-            this.PortaSeriale_BitStop_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_Handshake_L
             // 
-            this.PortaSeriale_Handshake_L.Location = new System.Drawing.Point(12, 165);
+            resources.ApplyResources(this.PortaSeriale_Handshake_L, "PortaSeriale_Handshake_L");
             this.PortaSeriale_Handshake_L.Name = "PortaSeriale_Handshake_L";
-            this.PortaSeriale_Handshake_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_Handshake_L.Text = "Controllo di flusso";
             // 
             // PortaSeriale_Handshake_CB
             // 
             this.PortaSeriale_Handshake_CB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.PortaSeriale_Handshake_CB.Items.AddRange(new object[] { System.IO.Ports.Handshake.None, System.IO.Ports.Handshake.XOnXOff, System.IO.Ports.Handshake.RequestToSend, System.IO.Ports.Handshake.RequestToSendXOnXOff });
-            this.PortaSeriale_Handshake_CB.Location = new System.Drawing.Point(140, 162);
+            resources.ApplyResources(this.PortaSeriale_Handshake_CB, "PortaSeriale_Handshake_CB");
             this.PortaSeriale_Handshake_CB.Name = "PortaSeriale_Handshake_CB";
-            this.PortaSeriale_Handshake_CB.Size = new System.Drawing.Size(140, 21);
             // 
             // PortaSeriale_IndirizzoSlave_L
             // 
-            this.PortaSeriale_IndirizzoSlave_L.Location = new System.Drawing.Point(12, 195);
+            resources.ApplyResources(this.PortaSeriale_IndirizzoSlave_L, "PortaSeriale_IndirizzoSlave_L");
             this.PortaSeriale_IndirizzoSlave_L.Name = "PortaSeriale_IndirizzoSlave_L";
-            this.PortaSeriale_IndirizzoSlave_L.Size = new System.Drawing.Size(120, 20);
-            this.PortaSeriale_IndirizzoSlave_L.Text = "Indirizzo slave";
             // 
             // PortaSeriale_IndirizzoSlave_NUD
             // 
-            this.PortaSeriale_IndirizzoSlave_NUD.Location = new System.Drawing.Point(140, 192);
+            resources.ApplyResources(this.PortaSeriale_IndirizzoSlave_NUD, "PortaSeriale_IndirizzoSlave_NUD");
             this.PortaSeriale_IndirizzoSlave_NUD.Maximum = new decimal(new int[] { 247, 0, 0, 0 });
             this.PortaSeriale_IndirizzoSlave_NUD.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.PortaSeriale_IndirizzoSlave_NUD.Name = "PortaSeriale_IndirizzoSlave_NUD";
-            this.PortaSeriale_IndirizzoSlave_NUD.Size = new System.Drawing.Size(140, 20);
             this.PortaSeriale_IndirizzoSlave_NUD.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // PortaSeriale_Ok_B
             // 
-            this.PortaSeriale_Ok_B.Location = new System.Drawing.Point(124, 230);
+            resources.ApplyResources(this.PortaSeriale_Ok_B, "PortaSeriale_Ok_B");
             this.PortaSeriale_Ok_B.Name = "PortaSeriale_Ok_B";
-            this.PortaSeriale_Ok_B.Size = new System.Drawing.Size(75, 25);
-            this.PortaSeriale_Ok_B.Text = "OK";
             this.PortaSeriale_Ok_B.UseVisualStyleBackColor = true;
             this.PortaSeriale_Ok_B.Click += new System.EventHandler(this.PortaSeriale_Ok_B_Click);
             // 
             // PortaSeriale_Annulla_B
             // 
-            this.PortaSeriale_Annulla_B.Location = new System.Drawing.Point(205, 230);
+            resources.ApplyResources(this.PortaSeriale_Annulla_B, "PortaSeriale_Annulla_B");
             this.PortaSeriale_Annulla_B.Name = "PortaSeriale_Annulla_B";
-            this.PortaSeriale_Annulla_B.Size = new System.Drawing.Size(75, 25);
-            this.PortaSeriale_Annulla_B.Text = "Annulla";
             this.PortaSeriale_Annulla_B.UseVisualStyleBackColor = true;
             this.PortaSeriale_Annulla_B.Click += new System.EventHandler(this.PortaSeriale_Annulla_B_Click);
             // 
@@ -159,7 +135,7 @@ namespace LavanderiaPC
             // 
             this.AcceptButton = this.PortaSeriale_Ok_B;
             this.CancelButton = this.PortaSeriale_Annulla_B;
-            this.ClientSize = new System.Drawing.Size(292, 267);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.PortaSeriale_Porta_L);
             this.Controls.Add(this.PortaSeriale_Porta_CB);
             this.Controls.Add(this.PortaSeriale_Velocità_L);
@@ -182,7 +158,6 @@ namespace LavanderiaPC
             this.Name = "PortaSeriale";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Porta seriale Modbus";
             ((System.ComponentModel.ISupportInitialize)(this.PortaSeriale_IndirizzoSlave_NUD)).EndInit();
             this.ResumeLayout(false);
         }

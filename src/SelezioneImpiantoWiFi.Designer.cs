@@ -15,6 +15,7 @@ namespace LavanderiaPC
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelezioneImpiantoWiFi));
             this.SelezioneImpiantoWiFi_Impianti_L = new System.Windows.Forms.Label();
             this.SelezioneImpiantoWiFi_Impianti_LB = new System.Windows.Forms.ListBox();
             this.SelezioneImpiantoWiFi_Accesso_GB = new System.Windows.Forms.GroupBox();
@@ -27,60 +28,47 @@ namespace LavanderiaPC
             // 
             // SelezioneImpiantoWiFi_Impianti_L
             // 
-            this.SelezioneImpiantoWiFi_Impianti_L.Location = new System.Drawing.Point(12, 9);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Impianti_L, "SelezioneImpiantoWiFi_Impianti_L");
             this.SelezioneImpiantoWiFi_Impianti_L.Name = "SelezioneImpiantoWiFi_Impianti_L";
-            this.SelezioneImpiantoWiFi_Impianti_L.Size = new System.Drawing.Size(260, 20);
-            this.SelezioneImpiantoWiFi_Impianti_L.Text = "Impianto";
             // 
             // SelezioneImpiantoWiFi_Impianti_LB
             // 
-            this.SelezioneImpiantoWiFi_Impianti_LB.Location = new System.Drawing.Point(12, 32);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Impianti_LB, "SelezioneImpiantoWiFi_Impianti_LB");
             this.SelezioneImpiantoWiFi_Impianti_LB.Name = "SelezioneImpiantoWiFi_Impianti_LB";
-            this.SelezioneImpiantoWiFi_Impianti_LB.Size = new System.Drawing.Size(260, 160);
             this.SelezioneImpiantoWiFi_Impianti_LB.DoubleClick += new System.EventHandler(this.SelezioneImpiantoWiFi_Connetti_B_Click);
             // 
             // SelezioneImpiantoWiFi_Accesso_GB
             // 
             this.SelezioneImpiantoWiFi_Accesso_GB.Controls.Add(this.SelezioneImpiantoWiFi_Cablato_RB);
             this.SelezioneImpiantoWiFi_Accesso_GB.Controls.Add(this.SelezioneImpiantoWiFi_SIM_RB);
-            this.SelezioneImpiantoWiFi_Accesso_GB.Location = new System.Drawing.Point(12, 200);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Accesso_GB, "SelezioneImpiantoWiFi_Accesso_GB");
             this.SelezioneImpiantoWiFi_Accesso_GB.Name = "SelezioneImpiantoWiFi_Accesso_GB";
-            this.SelezioneImpiantoWiFi_Accesso_GB.Size = new System.Drawing.Size(260, 48);
-            this.SelezioneImpiantoWiFi_Accesso_GB.Text = "Accesso a Internet dell'impianto";
             // 
             // SelezioneImpiantoWiFi_Cablato_RB
             // 
             this.SelezioneImpiantoWiFi_Cablato_RB.Checked = true;
-            this.SelezioneImpiantoWiFi_Cablato_RB.Location = new System.Drawing.Point(12, 18);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Cablato_RB, "SelezioneImpiantoWiFi_Cablato_RB");
             this.SelezioneImpiantoWiFi_Cablato_RB.Name = "SelezioneImpiantoWiFi_Cablato_RB";
-            this.SelezioneImpiantoWiFi_Cablato_RB.Size = new System.Drawing.Size(110, 24);
             this.SelezioneImpiantoWiFi_Cablato_RB.TabStop = true;
-            this.SelezioneImpiantoWiFi_Cablato_RB.Text = "Cablato";
             this.SelezioneImpiantoWiFi_Cablato_RB.UseVisualStyleBackColor = true;
             // 
             // SelezioneImpiantoWiFi_SIM_RB
             // 
-            this.SelezioneImpiantoWiFi_SIM_RB.Location = new System.Drawing.Point(130, 18);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_SIM_RB, "SelezioneImpiantoWiFi_SIM_RB");
             this.SelezioneImpiantoWiFi_SIM_RB.Name = "SelezioneImpiantoWiFi_SIM_RB";
-            this.SelezioneImpiantoWiFi_SIM_RB.Size = new System.Drawing.Size(110, 24);
-            this.SelezioneImpiantoWiFi_SIM_RB.Text = "SIM";
             this.SelezioneImpiantoWiFi_SIM_RB.UseVisualStyleBackColor = true;
             // 
             // SelezioneImpiantoWiFi_Connetti_B
             // 
-            this.SelezioneImpiantoWiFi_Connetti_B.Location = new System.Drawing.Point(116, 258);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Connetti_B, "SelezioneImpiantoWiFi_Connetti_B");
             this.SelezioneImpiantoWiFi_Connetti_B.Name = "SelezioneImpiantoWiFi_Connetti_B";
-            this.SelezioneImpiantoWiFi_Connetti_B.Size = new System.Drawing.Size(75, 25);
-            this.SelezioneImpiantoWiFi_Connetti_B.Text = "Connetti";
             this.SelezioneImpiantoWiFi_Connetti_B.UseVisualStyleBackColor = true;
             this.SelezioneImpiantoWiFi_Connetti_B.Click += new System.EventHandler(this.SelezioneImpiantoWiFi_Connetti_B_Click);
             // 
             // SelezioneImpiantoWiFi_Annulla_B
             // 
-            this.SelezioneImpiantoWiFi_Annulla_B.Location = new System.Drawing.Point(197, 258);
+            resources.ApplyResources(this.SelezioneImpiantoWiFi_Annulla_B, "SelezioneImpiantoWiFi_Annulla_B");
             this.SelezioneImpiantoWiFi_Annulla_B.Name = "SelezioneImpiantoWiFi_Annulla_B";
-            this.SelezioneImpiantoWiFi_Annulla_B.Size = new System.Drawing.Size(75, 25);
-            this.SelezioneImpiantoWiFi_Annulla_B.Text = "Annulla";
             this.SelezioneImpiantoWiFi_Annulla_B.UseVisualStyleBackColor = true;
             this.SelezioneImpiantoWiFi_Annulla_B.Click += new System.EventHandler(this.SelezioneImpiantoWiFi_Annulla_B_Click);
             // 
@@ -88,7 +76,7 @@ namespace LavanderiaPC
             // 
             this.AcceptButton = this.SelezioneImpiantoWiFi_Connetti_B;
             this.CancelButton = this.SelezioneImpiantoWiFi_Annulla_B;
-            this.ClientSize = new System.Drawing.Size(284, 295);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.SelezioneImpiantoWiFi_Impianti_L);
             this.Controls.Add(this.SelezioneImpiantoWiFi_Impianti_LB);
             this.Controls.Add(this.SelezioneImpiantoWiFi_Accesso_GB);
@@ -100,7 +88,6 @@ namespace LavanderiaPC
             this.Name = "SelezioneImpiantoWiFi";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Selezione impianto WiFi";
             this.Load += new System.EventHandler(this.SelezioneImpiantoWiFi_Load);
             this.SelezioneImpiantoWiFi_Accesso_GB.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -15,6 +15,7 @@ namespace LavanderiaPC
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StampaProgrammi));
             this.StampaProgrammi_Lavatrice_L = new System.Windows.Forms.Label();
             this.StampaProgrammi_Lavatrice_NUD = new System.Windows.Forms.NumericUpDown();
             this.StampaProgrammi_Programmi_L = new System.Windows.Forms.Label();
@@ -27,50 +28,40 @@ namespace LavanderiaPC
             // 
             // StampaProgrammi_Lavatrice_L
             // 
-            this.StampaProgrammi_Lavatrice_L.Location = new System.Drawing.Point(12, 14);
+            resources.ApplyResources(this.StampaProgrammi_Lavatrice_L, "StampaProgrammi_Lavatrice_L");
             this.StampaProgrammi_Lavatrice_L.Name = "StampaProgrammi_Lavatrice_L";
-            this.StampaProgrammi_Lavatrice_L.Size = new System.Drawing.Size(100, 20);
-            this.StampaProgrammi_Lavatrice_L.Text = "Lavatrice";
             // 
             // StampaProgrammi_Lavatrice_NUD
             // 
-            this.StampaProgrammi_Lavatrice_NUD.Location = new System.Drawing.Point(120, 12);
+            resources.ApplyResources(this.StampaProgrammi_Lavatrice_NUD, "StampaProgrammi_Lavatrice_NUD");
             this.StampaProgrammi_Lavatrice_NUD.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.StampaProgrammi_Lavatrice_NUD.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.StampaProgrammi_Lavatrice_NUD.Name = "StampaProgrammi_Lavatrice_NUD";
-            this.StampaProgrammi_Lavatrice_NUD.Size = new System.Drawing.Size(60, 20);
             this.StampaProgrammi_Lavatrice_NUD.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.StampaProgrammi_Lavatrice_NUD.ValueChanged += new System.EventHandler(this.StampaProgrammi_Lavatrice_NUD_ValueChanged);
             // 
             // StampaProgrammi_Programmi_L
             // 
-            this.StampaProgrammi_Programmi_L.Location = new System.Drawing.Point(12, 44);
+            resources.ApplyResources(this.StampaProgrammi_Programmi_L, "StampaProgrammi_Programmi_L");
             this.StampaProgrammi_Programmi_L.Name = "StampaProgrammi_Programmi_L";
-            this.StampaProgrammi_Programmi_L.Size = new System.Drawing.Size(300, 20);
-            this.StampaProgrammi_Programmi_L.Text = "Programmi da stampare";
             // 
             // StampaProgrammi_Programmi_CLB
             // 
             this.StampaProgrammi_Programmi_CLB.CheckOnClick = true;
-            this.StampaProgrammi_Programmi_CLB.Location = new System.Drawing.Point(12, 66);
+            resources.ApplyResources(this.StampaProgrammi_Programmi_CLB, "StampaProgrammi_Programmi_CLB");
             this.StampaProgrammi_Programmi_CLB.Name = "StampaProgrammi_Programmi_CLB";
-            this.StampaProgrammi_Programmi_CLB.Size = new System.Drawing.Size(300, 300);
             // 
             // StampaProgrammi_Stampa_B
             // 
-            this.StampaProgrammi_Stampa_B.Location = new System.Drawing.Point(156, 376);
+            resources.ApplyResources(this.StampaProgrammi_Stampa_B, "StampaProgrammi_Stampa_B");
             this.StampaProgrammi_Stampa_B.Name = "StampaProgrammi_Stampa_B";
-            this.StampaProgrammi_Stampa_B.Size = new System.Drawing.Size(75, 25);
-            this.StampaProgrammi_Stampa_B.Text = "Stampa";
             this.StampaProgrammi_Stampa_B.UseVisualStyleBackColor = true;
             this.StampaProgrammi_Stampa_B.Click += new System.EventHandler(this.StampaProgrammi_Stampa_B_Click);
             // 
             // StampaProgrammi_Annulla_B
             // 
-            this.StampaProgrammi_Annulla_B.Location = new System.Drawing.Point(237, 376);
+            resources.ApplyResources(this.StampaProgrammi_Annulla_B, "StampaProgrammi_Annulla_B");
             this.StampaProgrammi_Annulla_B.Name = "StampaProgrammi_Annulla_B";
-            this.StampaProgrammi_Annulla_B.Size = new System.Drawing.Size(75, 25);
-            this.StampaProgrammi_Annulla_B.Text = "Annulla";
             this.StampaProgrammi_Annulla_B.UseVisualStyleBackColor = true;
             this.StampaProgrammi_Annulla_B.Click += new System.EventHandler(this.StampaProgrammi_Annulla_B_Click);
             // 
@@ -83,7 +74,7 @@ namespace LavanderiaPC
             // 
             this.AcceptButton = this.StampaProgrammi_Stampa_B;
             this.CancelButton = this.StampaProgrammi_Annulla_B;
-            this.ClientSize = new System.Drawing.Size(324, 413);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.StampaProgrammi_Lavatrice_L);
             this.Controls.Add(this.StampaProgrammi_Lavatrice_NUD);
             this.Controls.Add(this.StampaProgrammi_Programmi_L);
@@ -96,7 +87,6 @@ namespace LavanderiaPC
             this.Name = "StampaProgrammi";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Stampa programmi";
             ((System.ComponentModel.ISupportInitialize)(this.StampaProgrammi_Lavatrice_NUD)).EndInit();
             this.ResumeLayout(false);
         }

@@ -40,7 +40,7 @@ namespace LavanderiaPC
             for (int j = 0; j < 20; j++)
             {
                 string nomeProgramma = form1.getNomeProgramma(lavatrice, j).Trim('\0', ' ');
-                StampaProgrammi_Programmi_CLB.Items.Add("Programma " + (j + 1) + ((nomeProgramma.Length > 0) ? " (" + nomeProgramma + ")" : ""), form1.getFull(form1.tabPageBlocchiProgrammi[lavatrice, j]));
+                StampaProgrammi_Programmi_CLB.Items.Add(StringheLocalizzate.Instance.SL_Programma.Text + " " + (j + 1) + ((nomeProgramma.Length > 0) ? " (" + nomeProgramma + ")" : ""), form1.getFull(form1.tabPageBlocchiProgrammi[lavatrice, j]));
             }
         }
 

@@ -252,6 +252,9 @@ namespace LavanderiaPC {
 			this.SL_StatoApparato_Starting = new System.Windows.Forms.Label();
 			this.SL_StatoApparato_Work = new System.Windows.Forms.Label();
 			this.SL_InvioComando = new System.Windows.Forms.Label();
+			this.SL_ProgrammaDaIncollare = new System.Windows.Forms.Label();
+			this.SL_ProgrammaDaIncollareS = new System.Windows.Forms.Label();
+			this.SL_TuttiIProgrammiLavatrice = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// SL_PasswordErrata
@@ -2189,6 +2192,33 @@ namespace LavanderiaPC {
 			this.SL_InvioComando.Font = null;
 			this.SL_InvioComando.Name = "SL_InvioComando";
 			// 
+			// SL_ProgrammaDaIncollare
+			// 
+			this.SL_ProgrammaDaIncollare.AccessibleDescription = null;
+			this.SL_ProgrammaDaIncollare.AccessibleName = null;
+			resources.ApplyResources(this.SL_ProgrammaDaIncollare, "SL_ProgrammaDaIncollare");
+			this.SL_ProgrammaDaIncollare.BackColor = System.Drawing.Color.Lime;
+			this.SL_ProgrammaDaIncollare.Font = null;
+			this.SL_ProgrammaDaIncollare.Name = "SL_ProgrammaDaIncollare";
+			// 
+			// SL_ProgrammaDaIncollareS
+			// 
+			this.SL_ProgrammaDaIncollareS.AccessibleDescription = null;
+			this.SL_ProgrammaDaIncollareS.AccessibleName = null;
+			resources.ApplyResources(this.SL_ProgrammaDaIncollareS, "SL_ProgrammaDaIncollareS");
+			this.SL_ProgrammaDaIncollareS.BackColor = System.Drawing.Color.Lime;
+			this.SL_ProgrammaDaIncollareS.Font = null;
+			this.SL_ProgrammaDaIncollareS.Name = "SL_ProgrammaDaIncollareS";
+			// 
+			// SL_TuttiIProgrammiLavatrice
+			// 
+			this.SL_TuttiIProgrammiLavatrice.AccessibleDescription = null;
+			this.SL_TuttiIProgrammiLavatrice.AccessibleName = null;
+			resources.ApplyResources(this.SL_TuttiIProgrammiLavatrice, "SL_TuttiIProgrammiLavatrice");
+			this.SL_TuttiIProgrammiLavatrice.BackColor = System.Drawing.Color.Lime;
+			this.SL_TuttiIProgrammiLavatrice.Font = null;
+			this.SL_TuttiIProgrammiLavatrice.Name = "SL_TuttiIProgrammiLavatrice";
+			// 
 			// StringheLocalizzate
 			// 
 			this.AccessibleDescription = null;
@@ -2196,6 +2226,9 @@ namespace LavanderiaPC {
 			resources.ApplyResources(this, "$this");
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackgroundImage = null;
+			this.Controls.Add(this.SL_TuttiIProgrammiLavatrice);
+			this.Controls.Add(this.SL_ProgrammaDaIncollareS);
+			this.Controls.Add(this.SL_ProgrammaDaIncollare);
 			this.Controls.Add(this.SL_InvioComando);
 			this.Controls.Add(this.SL_StatoApparato_Work);
 			this.Controls.Add(this.SL_StatoApparato_Starting);
@@ -2632,6 +2665,9 @@ namespace LavanderiaPC {
 		public System.Windows.Forms.Label SL_StatoApparato_Starting;
 		public System.Windows.Forms.Label SL_StatoApparato_Work;
 		public System.Windows.Forms.Label SL_InvioComando;
+		public System.Windows.Forms.Label SL_ProgrammaDaIncollare;
+		public System.Windows.Forms.Label SL_ProgrammaDaIncollareS;
+		public System.Windows.Forms.Label SL_TuttiIProgrammiLavatrice;
 		public static readonly StringheLocalizzate Instance = new StringheLocalizzate();
 	}
 }
