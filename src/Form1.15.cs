@@ -329,7 +329,7 @@ namespace LavanderiaPC
                 Impostazioni_Adescamento_AttivazioneElettrovalvole_CB.Enabled = getStatoAbilitazioneCampiModificabili();
                 // The programme mode can be changed only when fields are editable, the washer type
                 // is ConCandeggina and exactly one washer is configured.
-                Programmi_Modalità_CB.Enabled = getStatoAbilitazioneCampiModificabili() && (obj.TipoLavatrice == (int)General.tipoLavatrice.ConCandeggina) && (obj.Configurazione_QuantitàLavatrici == 1);
+                Programmi_Modalità_CB.Enabled = getStatoAbilitazioneCampiModificabili() && (obj.TipoLavatrice == (int)General.tipoLavatrice.ConCandeggina) && (obj.Configurazione_QuantitàLavatrici == (int)General.quantitàLavatrici.Una);
                 Programmi_Caratteristica1_UD.ReadOnly = !getStatoAbilitazioneCampiModificabili();
                 enableUpDownButtons(Programmi_Caratteristica1_UD, getStatoAbilitazioneCampiModificabili());
                 Programmi_Caratteristica2_UD.ReadOnly = !getStatoAbilitazioneCampiModificabili();

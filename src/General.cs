@@ -567,6 +567,8 @@ namespace LavanderiaPC
 
         public enum tipoLavatrice { Normale, Continua, ConCandeggina = Continua };
 
+        public enum quantitàLavatrici { Una = 1 };
+
         #endregion enum
 
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using LavanderiaPC.ObjectModel;
+using ObjectValue2 = LavanderiaPC.ObjectModel.ObjectValue;
 
 namespace LavanderiaPC
 {
@@ -256,14 +257,14 @@ namespace LavanderiaPC
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_Si_B_Click(object sender, EventArgs e)
         {
             //Utente desideri andare avanti; Verrà fatto l'upload e poi anche il salvataggio delle pagine "piene"
-            obj.StatoPagine = 0;
+            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAvviata_FareUpload;
             Close();
         }
 
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_No_B_Click(object sender, EventArgs e)
         {
             //Utente non desidera andare avanti
-            obj.StatoPagine = -1;
+            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAnnullata;
             Close();
         }
 

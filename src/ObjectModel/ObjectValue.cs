@@ -37,6 +37,11 @@ namespace LavanderiaPC.ObjectModel
         public int tipoDownloadUploadVerifica = -1;
         // 0 = continuare il salvataggio o l'upload, -1 = annullato
         public int StatoPagine = -1;
+        public static class StatoPaginePersonalizzate
+        {
+            public const int OperazioneAvviata_FareUpload = 0;
+            public const int OperazioneAnnullata = -1;
+        }
         #endregion
 
         /// <summary>
