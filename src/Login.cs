@@ -7,16 +7,14 @@ namespace LavanderiaPC
 {
     /// <summary>
     /// Accesso all'apparato appena collegato. Con la password amministratore l'accesso è in lettura e
-    /// scrittura; "Sola lettura" entra senza password; Annulla, o tre password errate, chiudono il
-    /// collegamento. Con SuperUser l'accesso in lettura e scrittura è dato senza chiedere nulla.
+    /// scrittura; "Sola lettura" entra senza password; Annulla chiude il collegamento. Con SuperUser
+    /// l'accesso in lettura e scrittura è dato senza chiedere nulla.
     /// Il risultato è in obj.accessoLetturaScrittura.
     /// </summary>
     public partial class Login : Form
     {
         Form1 form1;
         ObjectValue obj;
-
-        private int numeroTentativi = 0;
 
         public Login(Form1 form1_par, ObjectValue obj_par)
         {
@@ -48,7 +46,6 @@ namespace LavanderiaPC
             {
                 form1.showError(StringheLocalizzate.Instance.SL_PasswordErrata.Text);
                 Login_Password_TB.Text = "";
-                if (++numeroTentativi >= 3) this.Login_Annulla_B_Click(sender, e);
             }
         }
 

@@ -303,13 +303,9 @@ namespace LavanderiaPC.ObjectModel
             return leggiPagina(Pagina.Password, 0, Costanti.Sleep.Password, false);
         }
 
-        // Mantiene vivo il collegamento; senza apparato non c'è niente da tenere vivo.
+        // Mantiene vivo il collegamento.
         public bool writeDummyTC(bool flagCursorWait)
         {
-            if (!statoConnessione)
-            {
-                return false;
-            }
             return WriteSingleCoilDummy(form1, Comandi.Dummy);
         }
 

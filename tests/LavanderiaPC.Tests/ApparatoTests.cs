@@ -388,7 +388,7 @@ namespace LavanderiaPC.Tests
                 }
                 return false;
             }, 1);
-            Timer login = rispondiLogin(password, password == "1234" ? 1 : 3);
+            Timer login = rispondiLogin(password, password == "1234" ? 1 : 2);
             FormDiProva.Clicca(form1, "Internet_TSB");
             // A refused device never opens the login.
             selezione.Stop();
@@ -397,14 +397,18 @@ namespace LavanderiaPC.Tests
             return apparato;
         }
 
+        /// <summary>
+        /// Logs in with password; a login still open after a wrong one is left with Annulla.
+        /// </summary>
         internal static Timer rispondiLogin(string password, int volte)
         {
+            int risposte = 0;
             return rispondiSempre(form =>
             {
                 if (form is Login)
                 {
                     FormDiProva.Controlli<TextBox>(form).First(t => t.Name == "Login_Password_TB").Text = password;
-                    FormDiProva.Controlli<Button>(form).First(b => b.Name == "Login_Ok_B").PerformClick();
+                    FormDiProva.Controlli<Button>(form).First(b => b.Name == (risposte++ == 0 ? "Login_Ok_B" : "Login_Annulla_B")).PerformClick();
                     return true;
                 }
                 return false;
