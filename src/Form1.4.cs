@@ -680,7 +680,7 @@ namespace LavanderiaPC
                                 BW.CancelAsync();
                             this.Cursor = Cursors.Default;
                             // Only the first line of the exception text is shown, cut at the first
-                            // carriage return, so the user does not see the stack trace.
+                            // Environment.NewLine, so the user does not see the stack trace.
                             Utility.Instance.showError(ex.ToString().Substring(0, ex.ToString().IndexOf(Environment.NewLine)));
                             disconnetti(false);
                         }

@@ -75,12 +75,6 @@ namespace LavanderiaPC
             int programma = programmiDaStampare[0];
             programmiDaStampare.RemoveAt(0);
 
-            // La griglia di un programma mai aperto è ancora vuota (all'avvio il progetto Default
-            // non scrive le griglie dei programmi): prima la si scrive dal progetto.
-            if (form1.getProgrammaDataGridView(lavatrice, programma).Rows[0].Cells[0].Tag == null)
-            {
-                form1.scriveProgramma_dataGridView(lavatrice, programma);
-            }
             StampaProgramma stampaProgramma = new StampaProgramma(form1, obj, form1.getProgrammaDataGridView(lavatrice, programma), ev, lavatrice, programma);
             stampaProgramma.ShowDialog();
 
