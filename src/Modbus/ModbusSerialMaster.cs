@@ -8,7 +8,7 @@ namespace Modbus
 {
     /// <summary>
     /// Master Modbus ASCII: ':' + indirizzo, funzione, dati e LRC in coppie esadecimali + CR LF.
-    /// Ogni errore (timeout, frame rotto, LRC errato, risposta di eccezione) e' contato in
+    /// Ogni errore (timeout, frame rotto, LRC errato, risposta di eccezione) è contato in
     /// Modbus.Modbus e lanciato al chiamante, che ritenta.
     /// </summary>
     public class ModbusSerialMaster
@@ -30,7 +30,7 @@ namespace Modbus
         #region Creazione per tipo di collegamento
 
         /// <summary>
-        /// Porta seriale gia' aperta. obj e' il modello del programma, che il master non usa.
+        /// Porta seriale già aperta. obj è il modello del programma, che il master non usa.
         /// </summary>
         public static ModbusSerialMaster CreateAscii(SerialPort serialPort, object obj)
         {
@@ -42,7 +42,7 @@ namespace Modbus
         }
 
         /// <summary>
-        /// Collegamento Bluetooth: il timeout e' quello dello stream sottostante.
+        /// Collegamento Bluetooth: il timeout è quello dello stream sottostante.
         /// </summary>
         public static ModbusSerialMaster CreateAscii(StreamReader reader, StreamWriter writer, object obj)
         {
@@ -50,8 +50,8 @@ namespace Modbus
         }
 
         /// <summary>
-        /// Collegamento Internet: legge lo stream byte per byte, senza buffer, cosi' il recupero
-        /// puo' svuotarlo.
+        /// Collegamento Internet: legge lo stream byte per byte, senza buffer, così il recupero
+        /// può svuotarlo.
         /// </summary>
         public static ModbusSerialMaster CreateAscii(NetworkStream networkStream, object obj)
         {
@@ -131,7 +131,7 @@ namespace Modbus
             controlla(Convert.ToBase64String(dati) == Convert.ToBase64String(richiesta), Errors.WRONG_WRITE_SINGLE_COIL_VALUE, isRetry);
         }
 
-        /// <summary>FC16: il dispositivo risponde con l'indirizzo iniziale e la quantita'.</summary>
+        /// <summary>FC16: il dispositivo risponde con l'indirizzo iniziale e la quantità.</summary>
         public void WriteMultipleRegisters(byte slaveAddress, ushort startAddress, ushort[] data, bool isRetry)
         {
             byte[] richiesta = new byte[5 + 2 * data.Length];
@@ -201,7 +201,7 @@ namespace Modbus
 
         /// <summary>
         /// Legge una risposta fino a LF e restituisce i caratteri tra ':' e CR. Un timeout prima
-        /// di ':' e' un errore FirstChar, durante il frame Interchar; un frame senza CR LF LastChar.
+        /// di ':' è un errore FirstChar, durante il frame Interchar; un frame senza CR LF LastChar.
         /// </summary>
         private string leggiFrame(bool isRetry)
         {

@@ -34,7 +34,7 @@ namespace LavanderiaPC.Tests
             {
                 string uscita = processo.StandardOutput.ReadToEnd();
                 string errori = processo.StandardError.ReadToEnd();
-                Assert.True(processo.WaitForExit(120000), "Form1 non si e' aperto");
+                Assert.True(processo.WaitForExit(120000), "Form1 non si è aperto");
                 Assert.True(uscita.Contains("Form1 " + tipoApparato + " \"Default\""), uscita + errori);
             }
         }

@@ -55,7 +55,7 @@ namespace LavanderiaPC.Tests
                 if (!processo.WaitForExit(60000))
                 {
                     processo.Kill();
-                    Assert.Fail("Lo scenario " + scenario + " non e' finito: " + uscita.Result + errori.Result);
+                    Assert.Fail("Lo scenario " + scenario + " non è finito: " + uscita.Result + errori.Result);
                 }
                 // The exit code is not read: under Mono the finalizers run by Environment.Exit may
                 // fail on disposed controls after the scenario has ended.
