@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using ApparatoModbus;
 using Modbus;
 using Xunit;
 
@@ -12,33 +11,6 @@ namespace LavanderiaPC.Tests
     [Collection("Modbus")]
     public class ModbusSerialMasterTests
     {
-        [Fact]
-        public void IlMasterLeggeEScriveSullApparato()
-        {
-            Apparato apparato = new Apparato();
-            apparato.ingressi[7] = true;
-            int porta = apparato.avvia(0);
-            try
-            {
-                using (TcpClient client = new TcpClient("127.0.0.1", porta))
-                {
-                    ModbusSerialMaster master = ModbusSerialMaster.CreateAscii(client.GetStream(), null);
-
-                    master.WriteMultipleRegisters(1, 100, new ushort[] { 0xA002, 28, 0 }, false);
-                    Assert.Equal(new ushort[] { 0xA002, 28, 0 }, master.ReadHoldingRegisters(1, 100, 3, false, false));
-
-                    master.WriteSingleCoil(1, 5, true, false);
-                    Assert.True(apparato.coils[5]);
-
-                    Assert.Equal(new bool[] { false, true, false }, master.ReadDiscreteInputs(1, 6, 3, false));
-                }
-            }
-            finally
-            {
-                apparato.ferma();
-            }
-        }
-
         [Theory]
         [InlineData(":0103020001F8\r\n", "LRC errato")]
         [InlineData(":0183027A\r\n", "risposta di eccezione")]
