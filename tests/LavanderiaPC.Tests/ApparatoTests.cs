@@ -104,6 +104,8 @@ namespace LavanderiaPC.Tests
                 Assert.Contains("MESSAGGIO " + atteso, uscita);
                 Assert.Contains("RIFIUTATO " + caso + " False", uscita);
             }
+            // Three wrong passwords leave the login open, for the user to try again or cancel.
+            Assert.Contains("LOGIN ANNULLATO", uscita);
         }
 
         [Fact]
@@ -388,7 +390,7 @@ namespace LavanderiaPC.Tests
                 }
                 return false;
             }, 1);
-            Timer login = rispondiLogin(password, password == "1234" ? 1 : 2);
+            Timer login = rispondiLogin(password, password == "1234" ? 1 : 4);
             FormDiProva.Clicca(form1, "Internet_TSB");
             // A refused device never opens the login.
             selezione.Stop();
@@ -398,7 +400,8 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
-        /// Logs in with password; a login still open after a wrong one is left with Annulla.
+        /// Logs in with password; a login still open after volte - 1 wrong ones is left with
+        /// Annulla.
         /// </summary>
         internal static Timer rispondiLogin(string password, int volte)
         {
@@ -407,8 +410,11 @@ namespace LavanderiaPC.Tests
             {
                 if (form is Login)
                 {
+                    bool annulla = (volte > 1) && (++risposte == volte);
+                    if (annulla)
+                        Console.WriteLine("LOGIN ANNULLATO");
                     FormDiProva.Controlli<TextBox>(form).First(t => t.Name == "Login_Password_TB").Text = password;
-                    FormDiProva.Controlli<Button>(form).First(b => b.Name == (risposte++ == 0 ? "Login_Ok_B" : "Login_Annulla_B")).PerformClick();
+                    FormDiProva.Controlli<Button>(form).First(b => b.Name == (annulla ? "Login_Annulla_B" : "Login_Ok_B")).PerformClick();
                     return true;
                 }
                 return false;

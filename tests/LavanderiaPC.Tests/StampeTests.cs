@@ -156,7 +156,7 @@ namespace LavanderiaPC.Tests
         /// installation, the washer and the programme with its name. Under Mono it is printed on
         /// the PDF printer of CUPS, which writes it in ~/PDF (README). Printed from the project
         /// written by hand, and from the Default project right after the start, whose programme
-        /// grids are not written yet.
+        /// grids Form1_Load writes.
         /// </summary>
         [Theory]
         [InlineData(nameof(programmi), new[] { "Lavanderia Rossi", "Programma 1 (Cotone)" }, new[] { "Lavanderia Rossi", "Programma 3" })]
