@@ -435,21 +435,13 @@ namespace LavanderiaPC
         // ************************************************************
         // GESTIONE PAGINE PROGRAMMI LAVATRICI
         // ************************************************************
-        // Set while programmi_Click selects the inner pages: under Mono that selection enters
-        // AQUAware_TC, which raises this page's Enter again before the programme grid is filled.
-        private bool ingressoProgrammi = false;
-
         private void programmi_Click(object sender, System.EventArgs e)
         {
-            if (ingressoProgrammi)
-                return;
             // Column indices 7 and above are reset to the first column before the page is shown.
             if (CellaSelezionata.colonna >= 7)
                 CellaSelezionata.colonna = 0;
             setAbilitazioniIcone();
-            ingressoProgrammi = true;
             Programmi_Lavatrici_TC.SelectedTab.Select();
-            ingressoProgrammi = false;
             // Called with null arguments so the page is refreshed as if the first characteristic
             // had changed.
             Programmi_Caratteristica1_UD_ValueChanged(null, null); // modificato il 09/08/2017

@@ -436,6 +436,8 @@ namespace LavanderiaPC
         /// </summary>
         private void statistiche_Lavatrice1_Click(object sender, EventArgs e)
         {
+            if (ingressoRipetuto(sender))
+                return;
             if (sender == verificaPaginaCorrenteToolStripMenuItem)
             {
                 showInfo(StringheLocalizzate.Instance.SL_VerificaStatistiche.Text);
@@ -455,6 +457,8 @@ namespace LavanderiaPC
         /// </summary>
         private void statistiche_Lavatrice2_Click(object sender, EventArgs e)
         {
+            if (ingressoRipetuto(sender))
+                return;
             if (!Statistiche_Lavatrice2_TP.Enabled)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 2));
@@ -475,6 +479,8 @@ namespace LavanderiaPC
 
         private void statistiche_Lavatrice3_Click(object sender, EventArgs e)
         {
+            if (ingressoRipetuto(sender))
+                return;
             if (!Statistiche_Lavatrice3_TP.Enabled)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 3));
@@ -495,6 +501,8 @@ namespace LavanderiaPC
 
         private void statistiche_Lavatrice4_Click(object sender, EventArgs e)
         {
+            if (ingressoRipetuto(sender))
+                return;
             if (!Statistiche_Lavatrice4_TP.Enabled)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 4));

@@ -10,6 +10,25 @@ namespace LavanderiaPC
     public partial class Form1 : Form
     {
         #region Funzioni generiche tab
+        // The page whose Enter came last from the user or a selection of the code.
+        private TabPage paginaEntrata;
+
+        /// <summary>
+        /// Under Mono the Enter of a page comes again while the page stays shown: when a dialog or
+        /// a progress window closes, when the focus moves to another group box. True for such an
+        /// Enter (sender the page entered last), so that a page is read once each time it is
+        /// selected. Calls from code, with another sender, always go on.
+        /// </summary>
+        private bool ingressoRipetuto(object sender)
+        {
+            if (!(sender is TabPage))
+                return false;
+            if (sender == paginaEntrata)
+                return true;
+            paginaEntrata = (TabPage)sender;
+            return false;
+        }
+
         /// <summary>
         /// Entering a page. While connected the page is read from the device through its
         /// ProprietàTabPage: preRead runs first, the read fills obj, and the page is marked full
@@ -23,8 +42,12 @@ namespace LavanderiaPC
             if (rientroDaTabLavatriceNonEsistente)
             {
                 rientroDaTabLavatriceNonEsistente = false;
+                if (sender is TabPage)
+                    paginaEntrata = (TabPage)sender;
                 return;
             }
+            if (ingressoRipetuto(sender))
+                return;
 
             setAbilitazioniIcone();
 
@@ -38,11 +61,19 @@ namespace LavanderiaPC
                 BackgroundWorker BW = null;
                 if (quantitàStep > 0)
                     BW = initBackgroundWorker(quantitàStep, tabPage.Text);
-                if (preRead != null)
-                    preRead(indice1, indice2);
-                bool returnValue = p.callbackRead(indice1, indice2, downloadCompleto, flagResetCurrentItem, flagVerifica);
-                if (BW != null)
-                    BW.CancelAsync();
+                bool returnValue;
+                // The progress window closes on every way out of the read.
+                try
+                {
+                    if (preRead != null)
+                        preRead(indice1, indice2);
+                    returnValue = p.callbackRead(indice1, indice2, downloadCompleto, flagResetCurrentItem, flagVerifica);
+                }
+                finally
+                {
+                    if (BW != null)
+                        BW.CancelAsync();
+                }
                 if (flagResetCurrentItem)
                     objectValueBindingSource.ResetBindings(false);
                 this.Cursor = Cursors.Default;
@@ -146,16 +177,23 @@ namespace LavanderiaPC
         /// </summary>
         private void Programmazione_TP_Click(object sender, EventArgs e)
         {
-            if (showQuestion(StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text) == DialogResult.Yes)
+            if (ingressoRipetuto(sender))
+                return;
+            // The question waits for the change of page under way to end: under Mono the pages
+            // removed, added or selected inside it do not show.
+            BeginInvoke(new MethodInvoker(() =>
             {
-                Costanti.TIPO_OPERAZIONE = General.tipoOperazione.SoloProgrammazione;
-                setAbilitazioniIniziali();
-                nuovoProgetto(sender, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe);
-                selezioneTabPrincipale();
-                clickTabPrincipale();
-            }
-            else
-                AQUAware_TC.SelectTab(Configurazione_TP);
+                if (showQuestion(StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text) == DialogResult.Yes)
+                {
+                    Costanti.TIPO_OPERAZIONE = General.tipoOperazione.SoloProgrammazione;
+                    setAbilitazioniIniziali();
+                    nuovoProgetto(sender, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe);
+                    selezioneTabPrincipale();
+                    clickTabPrincipale();
+                }
+                else
+                    AQUAware_TC.SelectTab(Configurazione_TP);
+            }));
         }
         #endregion Funzioni tab Configurazione
 

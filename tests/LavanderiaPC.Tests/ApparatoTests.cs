@@ -116,9 +116,38 @@ namespace LavanderiaPC.Tests
             Assert.Contains("VERIFICATO True", uscita);
             Assert.Contains("CARICATO 70", uscita);
         }
+
+        [Fact]
+        public void LaPaginaMostrataNonERilettaQuandoIlFuocoCambiaGruppo()
+        {
+            string uscita = FormDiProva.Esegui<ApparatoTests>(General.tipoApparato.LavanderiaLight, General.tipoOperazione.SoloProgrammazione, nameof(scenarioPaginaLettaUnaVolta));
+            Assert.Contains("<- ", uscita.Substring(uscita.IndexOf("SELEZIONATA")));
+            Assert.DoesNotContain("<- ", uscita.Substring(uscita.IndexOf("LETTA")));
+            Assert.Contains("FUOCO SPOSTATO 1234", uscita);
+        }
         #endregion
 
         #region scenari (nel processo del programma)
+        /// <summary>
+        /// The Password page is read when selected. Under Mono the focus coming into the page and
+        /// moving to the other group box raises its Enter again: the stand-in's log shows no
+        /// further read, and the value typed stays.
+        /// </summary>
+        private static void scenarioPaginaLettaUnaVolta(Form1 form1)
+        {
+            collegaInternet(form1, "apparato_EWL.txt", "1234");
+            Console.WriteLine("SELEZIONATA");
+            FormDiProva.Clicca(form1, "Password_TSB");
+            attendi();
+            Console.WriteLine("LETTA");
+            TextBox vecchia = FormDiProva.Campo<TextBox>(form1, "Password_Amministratore_Vecchia_TB");
+            vecchia.Focus();
+            vecchia.Text = "1234";
+            FormDiProva.Campo<TextBox>(form1, "Password_AmministratoreRemoto_Vecchia_TB").Focus();
+            attendi();
+            Console.WriteLine("FUOCO SPOSTATO " + vecchia.Text);
+        }
+
         private static void scenarioInternet(Form1 form1)
         {
             Apparato apparato = collegaInternet(form1, "apparato_EWL.txt", "1234");
