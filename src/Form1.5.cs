@@ -14,14 +14,20 @@ namespace LavanderiaPC
     {
         #region Metodi backgroundWorkerVarie
         /// <summary>
-        /// Starts the first idle worker among fifteen, so several progress dialogs can be open at
-        /// once. The step total and title go into shared fields, and obj.step is reset to 0 before
-        /// the worker starts, so the dialog begins at zero. Returns null when all fifteen workers
-        /// are busy. The caller stops the dialog by calling CancelAsync on the returned worker.
+        /// Starts the first idle worker among fifteen, whose progress dialog is the only one open.
+        /// The step total and title go into shared fields, and obj.step is reset to 0 before
+        /// the worker starts, so the dialog begins at zero. Returns null while a dialog is open.
+        /// The caller stops the dialog by calling CancelAsync on the returned worker.
         /// </summary>
         public BackgroundWorker initBackgroundWorker(int quantitàStep_par, String titoloProgressBar_par)
         {
             BackgroundWorker backgroundWorkerRitorno = null;
+
+            // Under Mono progress dialogs open at once on several worker threads pile up, hang or
+            // crash it: while one is open, a read inside another (a page's dependencies) shows
+            // none and leaves the open one its steps and title.
+            if (backgroundWorker1.IsBusy)
+                return null;
 
             OggettiProgressBar.quantitàStep = quantitàStep_par;
             OggettiProgressBar.titoloProgressBar = titoloProgressBar_par;

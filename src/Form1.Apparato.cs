@@ -111,13 +111,15 @@ namespace LavanderiaPC
                 returnValue = p.callbackWrite(pagina[1], pagina[2], true, false);
                 if (!returnValue)
                 {
-                    BW.CancelAsync();
+                    if (BW != null)
+                        BW.CancelAsync();
                     this.Cursor = Cursors.Default;
                     showError(p.stringaErroreUpload);
                     return;
                 }
             }
-            BW.CancelAsync();
+            if (BW != null)
+                BW.CancelAsync();
             this.Cursor = Cursors.Default;
             resetModificatoTotale(flagCalibrazione, false);
         }
@@ -156,7 +158,8 @@ namespace LavanderiaPC
                 TabPage tabPage = getTabPageTotale(pagina);
                 setVerificato(tabPage, ((ProprietàTabPage)tabPage.Tag).callbackRead(pagina[1], pagina[2], true, false, true));
             }
-            BW.CancelAsync();
+            if (BW != null)
+                BW.CancelAsync();
             this.Cursor = Cursors.Default;
 
             if (Costanti.TIPO_OPERAZIONE == General.tipoOperazione.ConfigurazioneProgrammazione)
