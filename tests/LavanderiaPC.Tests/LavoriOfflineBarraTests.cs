@@ -50,19 +50,20 @@ namespace LavanderiaPC.Tests
         public void LaPaginaProgrammazionePassaAllaProgrammazione()
         {
             string uscita = Esegui<LavoriOfflineBarraTests>(EW, CP, nameof(programmazione));
-            Contiene(uscita, "MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text);
-            Contiene(uscita, "no: Configurazione_TP ConfigurazioneProgrammazione");
-            Contiene(uscita, "si: Installazione_TP SoloProgrammazione True False");
+            // One question for each answer; the page shown is the one selected.
+            Assert.Equal(2, uscita.Split('\n').Count(riga => riga.StartsWith("MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text)));
+            Contiene(uscita, "no: Configurazione_TP True ConfigurazioneProgrammazione");
+            Contiene(uscita, "si: Installazione_TP True SoloProgrammazione True False");
         }
 
         private static void programmazione(Form1 form1)
         {
             TabControl tabControl = Campo<TabControl>(form1, "AQUAware_TC");
-            Con(() => tabControl.SelectTab(Campo<TabPage>(form1, "Programmazione_TP")), Messaggio(DialogResult.No));
-            Console.WriteLine("no: " + tabControl.SelectedTab.Name + " " + Costanti.TIPO_OPERAZIONE);
-            Con(() => tabControl.SelectTab(Campo<TabPage>(form1, "Programmazione_TP")), Messaggio(DialogResult.Yes));
+            Con(() => { tabControl.SelectTab(Campo<TabPage>(form1, "Programmazione_TP")); Application.DoEvents(); }, Messaggio(DialogResult.No));
+            Console.WriteLine("no: " + tabControl.SelectedTab.Name + " " + tabControl.SelectedTab.Visible + " " + Costanti.TIPO_OPERAZIONE);
+            Con(() => { tabControl.SelectTab(Campo<TabPage>(form1, "Programmazione_TP")); Application.DoEvents(); }, Messaggio(DialogResult.Yes));
             Attendi(form1);
-            Console.WriteLine("si: " + tabControl.SelectedTab.Name + " " + Costanti.TIPO_OPERAZIONE + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Programmi_TP")) + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Configurazione_TP")));
+            Console.WriteLine("si: " + tabControl.SelectedTab.Name + " " + tabControl.SelectedTab.Visible + " " + Costanti.TIPO_OPERAZIONE + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Programmi_TP")) + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Configurazione_TP")));
         }
 
         /// <summary>
