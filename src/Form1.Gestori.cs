@@ -38,7 +38,8 @@ namespace LavanderiaPC
         /// </summary>
         private void tabIn_Click(object sender, EventArgs e, TabPage tabPage, int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, CallbackTabIn preRead, CallbackTabIn postRead, int quantitàStep)
         {
-            // A return to washer 1 from a washer that is not configured is not a user selection.
+            // A return to washer 1 from a washer that is not configured is not a user selection;
+            // the page returned to, already read, is the page entered.
             if (rientroDaTabLavatriceNonEsistente)
             {
                 rientroDaTabLavatriceNonEsistente = false;
