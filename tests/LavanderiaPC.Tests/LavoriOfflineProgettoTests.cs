@@ -160,6 +160,7 @@ namespace LavanderiaPC.Tests
         public void ModificaNLavatriciPompeRiscriveLIntestazione()
         {
             string uscita = Esegui<LavoriOfflineProgettoTests>(EW, SP, nameof(modificaNLavatriciPompe));
+            Contiene(uscita, "senza file: False False False False");
             Contiene(uscita, "annullato: []");
             Contiene(uscita, "letto: 4 10 True");
             Contiene(uscita, "intestazione: 40963 2 6");
@@ -175,6 +176,8 @@ namespace LavanderiaPC.Tests
 
             Clicca(form1, "ModificaNLavatrici_TSB");
             ModificaNLavatriciPompe modifica = Application.OpenForms.OfType<ModificaNLavatriciPompe>().First();
+            // With no file read, nothing of the output can be used.
+            Console.WriteLine("senza file: " + string.Join(" ", new[] { "Ok_B", "SfogliaOut_B", "NumeroLavatriciOut_NUD", "NumeroPompeOut_NUD" }.Select(c => Campo<Control>(modifica, "ModificaNLavatriciPompe_" + c).Enabled)));
             Con(() => Campo<Button>(modifica, "ModificaNLavatriciPompe_SfogliaIn_B").PerformClick(), Sfoglia(null));
             Console.WriteLine("annullato: [" + Campo<TextBox>(modifica, "ModificaNLavatriciPompe_NomeFileIn_TB").Text + Campo<TextBox>(modifica, "ModificaNLavatriciPompe_NumeroLavatriciIn_TB").Text + "]");
             Con(() => Campo<Button>(modifica, "ModificaNLavatriciPompe_SfogliaIn_B").PerformClick(), Sfoglia(nomeFileIn));
