@@ -83,14 +83,14 @@ namespace LavanderiaPC.ObjectModel
             }
         }
 
-        public uint[] Configurazione_Pompa_OreFunzionamento
+        public ushort[] Configurazione_Pompa_OreFunzionamento
         {
             get
             {
-                uint[] ore = new uint[QuantitàMaxPompe()];
+                ushort[] ore = new ushort[QuantitàMaxPompe()];
                 for (int i = 0; i < ore.Length; i++)
                 {
-                    ore[i] = getRegistro32(Pagina.OreFunzionamento, i, Campi.OreFunzionamento.Ore);
+                    ore[i] = getRegistro(Pagina.OreFunzionamento, i, Campi.OreFunzionamento.Ore);
                 }
                 return ore;
             }

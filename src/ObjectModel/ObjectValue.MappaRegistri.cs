@@ -119,8 +119,8 @@ namespace LavanderiaPC.ObjectModel
 
             public struct OreFunzionamento
             {
-                public const int Ore = 0;                      // 32 bit
-                public const ushort Lunghezza = 2;
+                public const int Ore = 0;
+                public const ushort Lunghezza = 1;
             }
 
             public struct Installazione
