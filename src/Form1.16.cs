@@ -38,6 +38,7 @@ namespace LavanderiaPC
 			Statistiche_TSB.Enabled = (Costanti.TIPO_OPERAZIONE == tipoOperazione.SoloProgrammazione);
 			Allarmi_TSB.Enabled = (Costanti.TIPO_OPERAZIONE == tipoOperazione.SoloProgrammazione);
 			SuperUser_TSB.Visible = Properties.Settings.Default.SuperUser;
+			tecnicoAqua = Properties.Settings.Default.SuperUser;
 
 			EmptyFull_TSB.Enabled = true;
 			PaginaModificata_TSB.Enabled = true;

@@ -543,6 +543,7 @@ namespace LavanderiaPC
 			this.toolStripMenuItem1.BackgroundImage = null;
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.ShortcutKeyDisplayString = null;
+			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
 			// 
 			// toolStripComboBox1
 			// 

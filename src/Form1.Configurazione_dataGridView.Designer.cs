@@ -305,6 +305,8 @@ namespace LavanderiaPC
                         Configurazione_Caratteristica3_TB.Visible = visibilitàProprietàPompa(tipoBlocco);
                         Configurazione_Caratteristica3_TB.Text = Configurazione_tipoBlocco_Caratteristica2.ToString();
                         this.Configurazione_Caratteristica3_TB.ContextMenuStrip = this.contextMenuStrip1;
+                        // Under Mono a text box's own edit menu would come before the strip.
+                        this.Configurazione_Caratteristica3_TB.ContextMenu = null;
                     }
                     else
                     {

@@ -47,7 +47,8 @@ namespace LavanderiaPC.Tests
             Assert.Contains("NUMERO POMPA 1", uscita);
             Assert.Contains("NUMERO SEGNALI 0", uscita);
             Assert.Contains("FINE IDENTIFICAZIONE False", uscita);
-            Assert.Contains("ORE True", uscita);
+            Assert.Contains("ORE LETTE 65535", uscita);
+            Assert.Contains("ORE True 0", uscita);
             Assert.Contains("E2PROM True True True", uscita);
         }
 
@@ -236,7 +237,9 @@ namespace LavanderiaPC.Tests
 
         private static void scenarioConfigurazione(Form1 form1)
         {
-            Apparato apparato = ApparatoTests.collegaInternet(form1, "apparato_EWL.txt", "1234");
+            // Pump 1 has worked the most hours a register holds.
+            int ore = ObjectValue.getIndirizzo(ObjectValue.Pagina.OreFunzionamento, 0, ObjectValue.Campi.OreFunzionamento.Ore);
+            Apparato apparato = ApparatoTests.collegaInternet(form1, "apparato_EWL.txt", "1234", a => a.registri[(ushort)ore] = 65535);
             ApparatoTests.rispondiSempre(form => ApparatoTests.rispondiMessaggio(form, "Yes"));
             DataGridView griglia = FormDiProva.Campo<DataGridView>(form1, "Configurazione_DataGridView");
 
@@ -249,10 +252,19 @@ namespace LavanderiaPC.Tests
             clicca(form1, "Configurazione_EndIdentificazioneSchede_B", "EndIdentificazioneSchede_B_Click");
             Console.WriteLine("FINE IDENTIFICAZIONE " + coil(apparato, ObjectValue.Comandi.IdentificazioneSchede));
 
-            // The pump's context menu: reset of its working hours.
+            // The technician (SuperUser, by the right clicks of its sequence) sees the pump's
+            // hours, and resets them from their context menu: the device's new count is read back.
+            foreach (string bottone in new[] { "Installazione_TSB", "ProdottiChimici_TSB", "Allarmi_TSB" })
+            {
+                FormDiProva.Chiama(form1, bottone + "_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            }
             griglia.CurrentCell = cella(griglia, "Pompa1");
-            FormDiProva.Chiama(form1, "toolStripMenuItem1_Click", null, EventArgs.Empty);
-            Console.WriteLine("ORE " + coil(apparato, ObjectValue.Comandi.ResetOreFunzionamentoPompa));
+            FormDiProva.Chiama(form1, "Configurazione_dataGridView_CellContentClick", griglia, null);
+            TextBox oreTB = FormDiProva.Campo<TextBox>(form1, "Configurazione_Caratteristica3_TB");
+            Console.WriteLine("ORE LETTE " + oreTB.Text);
+            apparato.registri[(ushort)ore] = 0;
+            oreTB.ContextMenuStrip.Items["toolStripMenuItem1"].PerformClick();
+            Console.WriteLine("ORE " + coil(apparato, ObjectValue.Comandi.ResetOreFunzionamentoPompa) + " " + oreTB.Text);
 
             clicca(form1, "Configurazione_ResetE2prom_B", "ResetE2prom_B_Click");
             ApparatoTests.attendi();
