@@ -849,6 +849,7 @@ namespace LavanderiaPC
                 // This default only matters if i0 falls outside 0..3. Then the first machine's
                 // grid is overwritten and the capacity stays 0.
                 DataGridView dataGridView = Statistiche_Lavatrice1_Lavaggi_dataGridView;
+                string DataUltimoResetLavatrice = obj.Statistiche_Lavatrice1_Lavaggi_DataUltimoReset;
                 switch(i0)
                 {
                     case 0:
@@ -858,21 +859,24 @@ namespace LavanderiaPC
                     case 1:
                         dataGridView = Statistiche_Lavatrice2_Lavaggi_dataGridView;
                         CapacitàCarico = obj.Lavatrice2_Capacità;
+                        DataUltimoResetLavatrice = obj.Statistiche_Lavatrice2_Lavaggi_DataUltimoReset;
                         break;
                     case 2:
                         dataGridView = Statistiche_Lavatrice3_Lavaggi_dataGridView;
                         CapacitàCarico = obj.Lavatrice3_Capacità;
+                        DataUltimoResetLavatrice = obj.Statistiche_Lavatrice3_Lavaggi_DataUltimoReset;
                         break;
                     case 3:
                         dataGridView = Statistiche_Lavatrice4_Lavaggi_dataGridView;
                         CapacitàCarico = obj.Lavatrice4_Capacità;
+                        DataUltimoResetLavatrice = obj.Statistiche_Lavatrice4_Lavaggi_DataUltimoReset;
                         break;
                 }
-                // The reset date is always read from the first machine's field, for every i0. So
-                // all machines share one day count, and an empty string leaves it at 0.
-                if(obj.Statistiche_Lavatrice1_Lavaggi_DataUltimoReset.Length > 0)
+                // Each machine counts its days from its own reset date; an empty string leaves
+                // the count at 0.
+                if(DataUltimoResetLavatrice.Length > 0)
                 {
-                    DateTime dataUltimoReset = Convert.ToDateTime(obj.Statistiche_Lavatrice1_Lavaggi_DataUltimoReset);
+                    DateTime dataUltimoReset = Convert.ToDateTime(DataUltimoResetLavatrice);
                     // The count includes both ends: a reset earlier today gives 1 day, and a reset
                     // yesterday gives 2. Convert.ToDateTime throws on text it cannot parse.
                     giorniFunzionamento = DateTime.Now.Subtract(dataUltimoReset).Days + 1;

@@ -126,10 +126,14 @@ namespace LavanderiaPC
             Impostazioni_Lavatrice2_dataGridView.Rows.Add(20);
             Impostazioni_Lavatrice3_dataGridView.Rows.Add(20);
             Impostazioni_Lavatrice4_dataGridView.Rows.Add(20);
-            Statistiche_Lavatrice1_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice2_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice3_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice4_Lavaggi_dataGridView.Rows.Add(21);
+            foreach (DataGridView lavaggi in new DataGridView[] { Statistiche_Lavatrice1_Lavaggi_dataGridView, Statistiche_Lavatrice2_Lavaggi_dataGridView, Statistiche_Lavatrice3_Lavaggi_dataGridView, Statistiche_Lavatrice4_Lavaggi_dataGridView })
+            {
+                lavaggi.Rows.Add(StringheLocalizzate.Instance.SL_Totale_.Text);
+                for (int programma = 1; programma <= 20; programma++)
+                {
+                    lavaggi.Rows.Add(programma.ToString());
+                }
+            }
             Statistiche_Lavatrice1_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice2_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice3_Pompe_dataGridView.Rows.Add("1", "", "");

@@ -155,6 +155,37 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
+        /// The wash statistics: the Programma column names the totals row and each programme, and
+        /// each washer's figures per day count the days from its own reset.
+        /// </summary>
+        [Fact]
+        public void LeStatisticheDeiLavaggiPerProgrammaEPerLavatrice()
+        {
+            string uscita = Esegui<LavoriOfflinePagineTests>(EW, SP, nameof(statisticheLavaggi));
+            Contiene(uscita, "programmi: " + StringheLocalizzate.Instance.SL_Totale_.Text + " " + string.Join(" ", Enumerable.Range(1, 20)));
+            Contiene(uscita, "al giorno: 3.000 0.500");
+        }
+
+        private static void statisticheLavaggi(Form1 form1)
+        {
+            ObjectValue obj = Campo<ObjectValue>(form1, "obj");
+            // Washer 1 reset 10 days ago (today included), washer 2 50 days ago; one load each.
+            obj.Lavatrice1_Capacità = 30;
+            obj.Lavatrice2_Capacità = 25;
+            foreach (int[] lavatrice in new[] { new[] { 0, 9 }, new[] { 1, 49 } })
+            {
+                DateTime reset = DateTime.Today.AddDays(-lavatrice[1]);
+                obj.setRegistri(ObjectValue.getIndirizzo(ObjectValue.Pagina.StatisticheLavaggi, lavatrice[0], ObjectValue.Campi.StatisticheLavaggi.DataUltimoReset), new ushort[] { (ushort)reset.Day, (ushort)reset.Month, (ushort)reset.Year });
+                obj.setRegistri(ObjectValue.getIndirizzo(ObjectValue.Pagina.StatisticheLavaggi, lavatrice[0], ObjectValue.Campi.StatisticheLavaggi.Programma + ObjectValue.Campi.StatisticheLavaggi.QuartiDiLavaggio), new ushort[] { 4 });
+            }
+            form1.scriveStatisticheLavaggi_dataGridView();
+            Campo<TabControl>(form1, "AQUAware_TC").SelectTab(Campo<TabPage>(form1, "Statistiche_TP"));
+            DataGridView lavatrice1 = Campo<DataGridView>(form1, "Statistiche_Lavatrice1_Lavaggi_dataGridView");
+            Console.WriteLine("programmi: " + string.Join(" ", lavatrice1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
+            Console.WriteLine("al giorno: " + lavatrice1[2, 1].Value + " " + Campo<DataGridView>(form1, "Statistiche_Lavatrice2_Lavaggi_dataGridView")[2, 1].Value);
+        }
+
+        /// <summary>
         /// A washer beyond the count of signal boards answers with its message and the page goes
         /// back to washer 1.
         /// </summary>
