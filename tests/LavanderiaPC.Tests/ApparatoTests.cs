@@ -41,6 +41,9 @@ namespace LavanderiaPC.Tests
             Assert.Contains("MESSAGGIO Pagina diversa", uscita);
             Assert.Contains("SCARICATO Lavanderia Verdi", uscita);
             Assert.Contains("APPARATO Lavanderia Bianchi", uscita);
+            // Before the upload the page's question is asked, Yes or No.
+            Assert.Contains("MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaUploadInstallazione.Text, uscita);
+            Assert.EndsWith("?", StringheLocalizzate.Instance.SL_ConfermaUploadInstallazione.Text);
             Assert.Contains("MESSAGGIO Fermo", uscita);
             Assert.Contains("SCOLLEGATO False True", uscita);
         }
