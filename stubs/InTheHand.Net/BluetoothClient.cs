@@ -27,8 +27,16 @@ namespace InTheHand.Net.Sockets
         /// <summary>Paired: set by BluetoothSecurity.PairRequest, cleared by RemoveDevice.</summary>
         public bool Authenticated { get { return BluetoothSecurity.accoppiati.Contains(DeviceAddress); } }
 
-        /// <summary>True while a BluetoothClient holds a link to this device.</summary>
-        public bool Connected { get { return BluetoothClient.connessi.Contains(DeviceAddress); } }
+        /// <summary>True while a BluetoothClient holds a link to this device and the device has not
+        /// dropped it.</summary>
+        public bool Connected
+        {
+            get
+            {
+                TcpClient collegamento;
+                return BluetoothClient.connessi.TryGetValue(DeviceAddress, out collegamento) && BluetoothClient.collegato(collegamento);
+            }
+        }
 
         /// <summary>The state is read live, so there is nothing to refresh.</summary>
         public void Refresh()
@@ -44,7 +52,14 @@ namespace InTheHand.Net.Sockets
 
     public class BluetoothClient
     {
-        internal static readonly HashSet<BluetoothAddress> connessi = new HashSet<BluetoothAddress>();
+        internal static readonly Dictionary<BluetoothAddress, TcpClient> connessi = new Dictionary<BluetoothAddress, TcpClient>();
+
+        /// <summary>A link the device has closed reads as readable with nothing to read.</summary>
+        internal static bool collegato(TcpClient collegamento)
+        {
+            Socket socket = collegamento.Client;
+            return (socket != null) && socket.Connected && !(socket.Poll(0, SelectMode.SelectRead) && (socket.Available == 0));
+        }
 
         private TcpClient tcpClient;
         private BluetoothDeviceInfo dispositivo;
@@ -85,7 +100,7 @@ namespace InTheHand.Net.Sockets
                 throw new SocketException((int)SocketError.HostNotFound);
             }
             tcpClient = new TcpClient("127.0.0.1", dispositivo.porta);
-            connessi.Add(address);
+            connessi[address] = tcpClient;
         }
 
         public NetworkStream GetStream()
@@ -98,7 +113,11 @@ namespace InTheHand.Net.Sockets
             if (tcpClient != null)
             {
                 tcpClient.Close();
-                connessi.Remove(dispositivo.DeviceAddress);
+                TcpClient collegamento;
+                if (connessi.TryGetValue(dispositivo.DeviceAddress, out collegamento) && (collegamento == tcpClient))
+                {
+                    connessi.Remove(dispositivo.DeviceAddress);
+                }
                 tcpClient = null;
             }
         }

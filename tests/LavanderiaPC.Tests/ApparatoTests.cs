@@ -84,7 +84,8 @@ namespace LavanderiaPC.Tests
             string uscita = FormDiProva.Esegui<ApparatoTests>(General.tipoApparato.Lavanderia, General.tipoOperazione.SoloProgrammazione, nameof(scenarioBluetooth));
             Assert.Contains("COLLEGATO True Bluetooth EW-Lavanderia Lavanderia Rossi", uscita);
             Assert.Contains("DUMMY True", uscita);
-            Assert.Contains("RADIO Connectable 0", uscita);
+            Assert.Contains("RICONNESSO True Lavanderia Verdi", uscita);
+            Assert.Contains("RADIO Connectable 1", uscita);
             Assert.Contains("DISPOSITIVI EW-Lavanderia", uscita);
             Assert.Contains("SCOLLEGATO False", uscita);
         }
@@ -238,6 +239,13 @@ namespace LavanderiaPC.Tests
             bool dummy;
             apparato.coils.TryGetValue(ObjectValue.Comandi.Dummy, out dummy);
             Console.WriteLine("DUMMY " + dummy);
+
+            // The device drops the link: a download finds it down, connects again and reads.
+            scriviTesto(apparato, 0x0100, 12, "Lavanderia Verdi");
+            apparato.interrompi();
+            FormDiProva.Clicca(form1, "downloadPaginaCorrenteToolStripMenuItem");
+            attendi();
+            Console.WriteLine("RICONNESSO " + obj.statoConnessione + " " + obj.Installazione_NomeCliente);
 
             rispondiSempre(form =>
             {
