@@ -33,6 +33,7 @@ namespace LavanderiaPC
             obj = new ObjectValue(this);
 
             InitializeComponent();
+            validaContatoriAllUscita(this);
 
             // One row per washer and one column per programme; getTabPageCorrente reads all four
             // rows whatever the device type.
@@ -139,6 +140,22 @@ namespace LavanderiaPC
             Statistiche_Lavatrice3_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice4_Pompe_dataGridView.Rows.Add("1", "", "");
             Allarmi_dataGridView.Rows.Add(50);
+        }
+
+        /// <summary>
+        /// A counter takes the text typed in it when it is left, as on Windows. Under Mono it takes
+        /// it only once its value is read, and never the first change typed after the program has
+        /// set it: a programme block's setting typed as one digit and left never reached the cell.
+        /// </summary>
+        private void validaContatoriAllUscita(Control contenitore)
+        {
+            foreach (Control control in contenitore.Controls)
+            {
+                NumericUpDown contatore = control as NumericUpDown;
+                if (contatore != null)
+                    contatore.Leave += (sender, e) => typeof(UpDownBase).GetMethod("ValidateEditText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(contatore, null);
+                validaContatoriAllUscita(control);
+            }
         }
 
         /// <summary>

@@ -155,6 +155,37 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
+        /// A counter block's input and threshold, each typed and left, reach the saved file.
+        /// </summary>
+        [Fact]
+        public void LeCaratteristicheScritteDiUnBloccoRestanoNelFile()
+        {
+            string uscita = Esegui<LavoriOfflinePagineTests>(EW, SP, nameof(caratteristicheBlocco));
+            Contiene(uscita, "blocco: 08192 11 3 7 0");
+        }
+
+        private static void caratteristicheBlocco(Form1 form1)
+        {
+            Campo<TabControl>(form1, "AQUAware_TC").SelectTab(Campo<TabPage>(form1, "Programmi_TP"));
+            DataGridView programma = (DataGridView)Chiama(form1, "getProgrammaDataGridView", 0, 0);
+            programma.CurrentCell = programma[0, 0];
+            Chiama(form1, "Programmi_dataGridView_CellContentClick", programma, new DataGridViewCellEventArgs(0, 0));
+            Campo<Button>(form1, "Programmi_B1").PerformClick();
+            Clicca(form1, "ProgrammaEdit_TSB");
+            // Each value typed, then the other field chosen (focus stays out of the programme's grid).
+            NumericUpDown ingresso = Campo<NumericUpDown>(form1, "Programmi_Caratteristica1_UD");
+            NumericUpDown soglia = Campo<NumericUpDown>(form1, "Programmi_Caratteristica2_UD");
+            ingresso.Focus();
+            ingresso.Text = "3";
+            soglia.Focus();
+            soglia.Text = "7";
+            ingresso.Focus();
+            string nomeFile = Path.Combine(Cartella, "blocco.aqm");
+            Con(() => Clicca(form1, "SalvataggioProgettoConNome_TSB"), Sfoglia(nomeFile));
+            Console.WriteLine("blocco: " + File.ReadAllLines(nomeFile).First(r => r.StartsWith("08192 ")).Substring(0, 16));
+        }
+
+        /// <summary>
         /// The wash statistics: the Programma column names the totals row and each programme, and
         /// each washer's figures per day count the days from its own reset.
         /// </summary>
