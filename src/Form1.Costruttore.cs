@@ -33,6 +33,7 @@ namespace LavanderiaPC
             obj = new ObjectValue(this);
 
             InitializeComponent();
+            validaContatoriAllUscita(this);
 
             // One row per washer and one column per programme; getTabPageCorrente reads all four
             // rows whatever the device type.
@@ -126,15 +127,35 @@ namespace LavanderiaPC
             Impostazioni_Lavatrice2_dataGridView.Rows.Add(20);
             Impostazioni_Lavatrice3_dataGridView.Rows.Add(20);
             Impostazioni_Lavatrice4_dataGridView.Rows.Add(20);
-            Statistiche_Lavatrice1_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice2_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice3_Lavaggi_dataGridView.Rows.Add(21);
-            Statistiche_Lavatrice4_Lavaggi_dataGridView.Rows.Add(21);
+            foreach (DataGridView lavaggi in new DataGridView[] { Statistiche_Lavatrice1_Lavaggi_dataGridView, Statistiche_Lavatrice2_Lavaggi_dataGridView, Statistiche_Lavatrice3_Lavaggi_dataGridView, Statistiche_Lavatrice4_Lavaggi_dataGridView })
+            {
+                lavaggi.Rows.Add(StringheLocalizzate.Instance.SL_Totale_.Text);
+                for (int programma = 1; programma <= 20; programma++)
+                {
+                    lavaggi.Rows.Add(programma.ToString());
+                }
+            }
             Statistiche_Lavatrice1_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice2_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice3_Pompe_dataGridView.Rows.Add("1", "", "");
             Statistiche_Lavatrice4_Pompe_dataGridView.Rows.Add("1", "", "");
             Allarmi_dataGridView.Rows.Add(50);
+        }
+
+        /// <summary>
+        /// A counter takes the text typed in it when it is left, as on Windows. Under Mono it takes
+        /// it only once its value is read, and never the first change typed after the program has
+        /// set it: a programme block's setting typed as one digit and left never reached the cell.
+        /// </summary>
+        private void validaContatoriAllUscita(Control contenitore)
+        {
+            foreach (Control control in contenitore.Controls)
+            {
+                NumericUpDown contatore = control as NumericUpDown;
+                if (contatore != null)
+                    contatore.Leave += (sender, e) => typeof(UpDownBase).GetMethod("ValidateEditText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(contatore, null);
+                validaContatoriAllUscita(control);
+            }
         }
 
         /// <summary>

@@ -41,6 +41,9 @@ namespace LavanderiaPC.Tests
             Assert.Contains("MESSAGGIO Pagina diversa", uscita);
             Assert.Contains("SCARICATO Lavanderia Verdi", uscita);
             Assert.Contains("APPARATO Lavanderia Bianchi", uscita);
+            // Before the upload the page's question is asked, Yes or No.
+            Assert.Contains("MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaUploadInstallazione.Text, uscita);
+            Assert.EndsWith("?", StringheLocalizzate.Instance.SL_ConfermaUploadInstallazione.Text);
             Assert.Contains("MESSAGGIO Fermo", uscita);
             Assert.Contains("SCOLLEGATO False True", uscita);
         }
@@ -81,7 +84,8 @@ namespace LavanderiaPC.Tests
             string uscita = FormDiProva.Esegui<ApparatoTests>(General.tipoApparato.Lavanderia, General.tipoOperazione.SoloProgrammazione, nameof(scenarioBluetooth));
             Assert.Contains("COLLEGATO True Bluetooth EW-Lavanderia Lavanderia Rossi", uscita);
             Assert.Contains("DUMMY True", uscita);
-            Assert.Contains("RADIO Connectable 0", uscita);
+            Assert.Contains("RICONNESSO True Lavanderia Verdi", uscita);
+            Assert.Contains("RADIO Connectable 1", uscita);
             Assert.Contains("DISPOSITIVI EW-Lavanderia", uscita);
             Assert.Contains("SCOLLEGATO False", uscita);
         }
@@ -266,6 +270,13 @@ namespace LavanderiaPC.Tests
             bool dummy;
             apparato.coils.TryGetValue(ObjectValue.Comandi.Dummy, out dummy);
             Console.WriteLine("DUMMY " + dummy);
+
+            // The device drops the link: a download finds it down, connects again and reads.
+            scriviTesto(apparato, 0x0100, 12, "Lavanderia Verdi");
+            apparato.interrompi();
+            FormDiProva.Clicca(form1, "downloadPaginaCorrenteToolStripMenuItem");
+            attendi();
+            Console.WriteLine("RICONNESSO " + obj.statoConnessione + " " + obj.Installazione_NomeCliente);
 
             rispondiSempre(form =>
             {
