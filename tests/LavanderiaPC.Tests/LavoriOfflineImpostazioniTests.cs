@@ -27,7 +27,8 @@ namespace LavanderiaPC.Tests
 
         /// <summary>
         /// The settings chosen are kept, and the program starts again on them (the serial port
-        /// settings never touched included).
+        /// settings never touched included), in the last language chosen: pages and messages in
+        /// Russian.
         /// </summary>
         [Fact]
         public void LingueCartellaDatiDebugEUploadCalibrazioneVannoNelleImpostazioni()
@@ -45,6 +46,8 @@ namespace LavanderiaPC.Tests
                 Directory.Delete(cartella, true);
             }
             Contiene(riavvio, "riavvio: ru-RU False COM1 9600");
+            // The texts are printed escaped, since the console may not write Cyrillic.
+            Contiene(riavvio, "testi: " + Uri.EscapeDataString("Установка|Ошибка записи данных стиральной машины {0}."));
             for (int i = 0; i < lingue.GetLength(0); i++)
             {
                 Contiene(uscita, lingue[i, 0] + " " + lingue[i, 1] + " 1");
@@ -85,6 +88,7 @@ namespace LavanderiaPC.Tests
         private static void riavvio(Form1 form1)
         {
             Console.WriteLine("riavvio: " + Impostazione("Lingua") + " " + Impostazione("Debug") + " " + Impostazione("PS_PortName") + " " + Impostazione("PS_BaudRate"));
+            Console.WriteLine("testi: " + Uri.EscapeDataString(Campo<TabPage>(form1, "Installazione_TP").Text + "|" + StringheLocalizzate.Instance.SL_ErroreUploadLavatrici.Text));
         }
 
         /// <summary>
