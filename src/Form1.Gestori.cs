@@ -10,7 +10,8 @@ namespace LavanderiaPC
     public partial class Form1 : Form
     {
         #region Funzioni generiche tab
-        // The page whose Enter came last from the user or a selection of the code.
+        // The page whose Enter came last from the user or a selection of the code; none once its
+        // Leave has acted.
         private TabPage paginaEntrata;
 
         /// <summary>
@@ -102,6 +103,15 @@ namespace LavanderiaPC
             // Leaving a washer that is not configured writes nothing.
             if (rientroDaTabLavatriceNonEsistente)
                 return;
+            // Under Mono a page's Leave comes twice for one change of page: when the mouse down on
+            // the tab strip takes the focus, and again when the selection changes. Only the Leave
+            // of the page entered last acts; then the page is no longer the one entered.
+            if (sender is TabPage)
+            {
+                if (sender != paginaEntrata)
+                    return;
+                paginaEntrata = null;
+            }
 
             if (preEndEdit != null)
                 preEndEdit(indice1);

@@ -127,6 +127,15 @@ namespace LavanderiaPC.Tests
             Assert.DoesNotContain("<- ", uscita.Substring(uscita.IndexOf("LETTA")));
             Assert.Contains("FUOCO SPOSTATO 1234", uscita);
         }
+
+        [Fact]
+        public void LaPaginaCambiataChiedeIlCaricamentoUnaVoltaPerUscita()
+        {
+            string uscita = FormDiProva.Esegui<ApparatoTests>(General.tipoApparato.LavanderiaLight, General.tipoOperazione.SoloProgrammazione, nameof(scenarioUscitaChiedeUnaVolta));
+            string[] uscite = uscita.Split(new[] { "USCITA 1" }, StringSplitOptions.None);
+            Assert.Single(uscite[0].Split('\n'), r => r.StartsWith("MESSAGGIO "));
+            Assert.Single(uscite[1].Split('\n'), r => r.StartsWith("MESSAGGIO "));
+        }
         #endregion
 
         #region scenari (nel processo del programma)
@@ -148,6 +157,33 @@ namespace LavanderiaPC.Tests
             FormDiProva.Campo<TextBox>(form1, "Password_AmministratoreRemoto_Vecchia_TB").Focus();
             attendi();
             Console.WriteLine("FUOCO SPOSTATO " + vecchia.Text);
+        }
+
+        /// <summary>
+        /// The Password page, changed while connected, is left as under Mono: its Leave comes when
+        /// the focus goes to the tab strip and again when the selection changes. The upload is
+        /// asked once (answered No, the page stays changed); changed again after coming back, it
+        /// is asked again.
+        /// </summary>
+        private static void scenarioUscitaChiedeUnaVolta(Form1 form1)
+        {
+            collegaInternet(form1, "apparato_EWL.txt", "1234");
+            rispondiSempre(form => rispondiMessaggio(form, "No"));
+            TabPage password = FormDiProva.Campo<TabPage>(form1, "Password_TP");
+            TabControl schede = (TabControl)password.Parent;
+            foreach (string uscita in new[] { "USCITA 1", "USCITA 2" })
+            {
+                schede.SelectTab(password);
+                attendi();
+                TextBox vecchia = FormDiProva.Campo<TextBox>(form1, "Password_Amministratore_Vecchia_TB");
+                vecchia.Focus();
+                vecchia.Text = "1234";
+                FormDiProva.Chiama(form1, "Callback_KeyPress", vecchia, new KeyPressEventArgs('4'));
+                schede.Select();
+                schede.SelectTab(FormDiProva.Campo<TabPage>(form1, "Allarmi_TP"));
+                attendi();
+                Console.WriteLine(uscita);
+            }
         }
 
         private static void scenarioInternet(Form1 form1)
