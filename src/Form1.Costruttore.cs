@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
 using LavanderiaPC.Properties;
@@ -64,6 +65,9 @@ namespace LavanderiaPC
             // the live instance. It comes last, because obj's values raise the controls' change
             // handlers, which use the grids and the products file.
             this.objectValueBindingSource.DataSource = obj;
+
+            // Under Mono the clicks on a counter's arrows and text reach only its inner controls.
+            Application.AddMessageFilter(new ClickContatori(this));
         }
         #endregion costruttori
 
@@ -174,6 +178,39 @@ namespace LavanderiaPC
             return "Progetto (*." + estensione + ")|*." + estensione;
         }
         #endregion Metodi
+
+        private class ClickContatori : IMessageFilter
+        {
+            private Form1 form1;
+
+            public ClickContatori(Form1 form1_par)
+            {
+                form1 = form1_par;
+            }
+
+            /// <summary>
+            /// A press on a counter's arrows or text focuses the counter and the release raises its
+            /// Click, as on Windows: the counter's binding is then updated when it is left, and
+            /// the pages that mark themselves modified from its Click are marked. A key typed
+            /// in a counter is the user's edit: Mono leaves the counter's ChangingText set when
+            /// it rewrites its text unchanged (after each check of a typed value), and would take
+            /// the next key's change for its own, so that the value typed is never read.
+            /// </summary>
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control control = Control.FromHandle(m.HWnd);
+                if (control != null && control.Parent is UpDownBase)
+                {
+                    if (m.Msg == 0x0201)
+                        control.Parent.Focus();
+                    else if (m.Msg == 0x0202)
+                        form1.InvokeOnClick(control.Parent, EventArgs.Empty);
+                    else if (m.Msg == 0x0100)
+                        typeof(UpDownBase).GetProperty("ChangingText", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control.Parent, false, null);
+                }
+                return false;
+            }
+        }
 
         /// <summary>
         /// The form's error providers only ever receive the designer's empty error texts. This

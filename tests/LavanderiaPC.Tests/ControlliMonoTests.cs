@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LavanderiaPC.ObjectModel;
+using Xunit;
+using static LavanderiaPC.Tests.FormDiProva;
+
+namespace LavanderiaPC.Tests
+{
+    /// <summary>
+    /// The controls as the mouse and the keyboard use them under Mono: the input goes through
+    /// the program's message queue, as X gives it.
+    /// </summary>
+    public class ControlliMonoTests
+    {
+        private const General.tipoApparato EW = General.tipoApparato.Lavanderia;
+        private const General.tipoOperazione SP = General.tipoOperazione.SoloProgrammazione;
+
+        /// <summary>
+        /// Posts a window message to the control, as the X server's input arrives.
+        /// </summary>
+        private static void invia(Control control, int messaggio, int wParam, int lParam)
+        {
+            Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            xplatUI.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null).Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, messaggio), (IntPtr)wParam, (IntPtr)lParam });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A counter changed with its arrow, then left, gives its value to the project and marks
+        /// its page; so does each value typed in it, after the values typed before.
+        /// </summary>
+        [Fact]
+        public void IContatoriPrendonoFrecceETasti()
+        {
+            string uscita = Esegui<ControlliMonoTests>(EW, SP, nameof(contatori));
+            Contiene(uscita, "frecce: True True");
+            Contiene(uscita, "tasto: 6 6");
+        }
+
+        private static void contatori(Form1 form1)
+        {
+            ObjectValue obj = Campo<ObjectValue>(form1, "obj");
+            TabPage allarmi = Campo<TabPage>(form1, "Allarmi_TP");
+            Campo<TabControl>(form1, "AQUAware_TC").SelectTab(allarmi);
+            Application.DoEvents();
+            NumericUpDown periodo = Campo<NumericUpDown>(form1, "Allarmi_ManutenzionePompe_PeriodoManutenzioneTubi_UD");
+            Control frecce = periodo.Controls.Cast<Control>().First(c => !(c is TextBox));
+            int basso = ((frecce.Height * 3 / 4) << 16) | (frecce.Width / 2);
+            invia(frecce, 0x0201, 1, basso);
+            invia(frecce, 0x0202, 0, basso);
+            decimal valore = periodo.Value;
+            form1.SelectNextControl(periodo, true, true, true, true);
+            Console.WriteLine("frecce: " + (obj.Allarmi_ManutenzionePompe_PeriodoManutenzioneTubi == valore) + " " + ((ProprietàTabPage)allarmi.Tag).modificata);
+
+            // Values typed one after the other, the counter left after each.
+            TextBox testo = periodo.Controls.OfType<TextBox>().First();
+            foreach (char tasto in "456")
+            {
+                periodo.Focus();
+                testo.SelectAll();
+                invia(testo, 0x0100, tasto, 1);
+                form1.SelectNextControl(periodo, true, true, true, true);
+            }
+            Console.WriteLine("tasto: " + periodo.Value + " " + obj.Allarmi_ManutenzionePompe_PeriodoManutenzioneTubi);
+        }
+    }
+}
