@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
@@ -66,8 +67,10 @@ namespace LavanderiaPC
             // handlers, which use the grids and the products file.
             this.objectValueBindingSource.DataSource = obj;
 
-            // Under Mono the clicks on a counter's arrows and text reach only its inner controls.
-            Application.AddMessageFilter(new ClickContatori(this));
+            // Under Mono the clicks on a counter's arrows and text reach only its inner controls,
+            // and a double-click on a grid cell raises no CellContentDoubleClick.
+            if (Type.GetType("Mono.Runtime") != null)
+                Application.AddMessageFilter(new ClickMono(this));
         }
         #endregion costruttori
 
@@ -179,11 +182,11 @@ namespace LavanderiaPC
         }
         #endregion Metodi
 
-        private class ClickContatori : IMessageFilter
+        private class ClickMono : IMessageFilter
         {
             private Form1 form1;
 
-            public ClickContatori(Form1 form1_par)
+            public ClickMono(Form1 form1_par)
             {
                 form1 = form1_par;
             }
@@ -195,6 +198,8 @@ namespace LavanderiaPC
             /// in a counter is the user's edit: Mono leaves the counter's ChangingText set when
             /// it rewrites its text unchanged (after each check of a typed value), and would take
             /// the next key's change for its own, so that the value typed is never read.
+            /// A double-click on a grid cell's content raises the grid's CellContentDoubleClick,
+            /// once the grid has handled the double-click, as on Windows.
             /// </summary>
             public bool PreFilterMessage(ref Message m)
             {
@@ -207,6 +212,22 @@ namespace LavanderiaPC
                         form1.InvokeOnClick(control.Parent, EventArgs.Empty);
                     else if (m.Msg == 0x0100)
                         typeof(UpDownBase).GetProperty("ChangingText", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control.Parent, false, null);
+                }
+                else if (m.Msg == 0x0203 && control is DataGridView)
+                {
+                    DataGridView dataGridView = (DataGridView)control;
+                    int x = (short)(int)m.LParam;
+                    int y = (short)((int)m.LParam >> 16);
+                    DataGridView.HitTestInfo hit = dataGridView.HitTest(x, y);
+                    if (hit.Type == DataGridViewHitTestType.Cell)
+                    {
+                        Rectangle cella = dataGridView.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false);
+                        if (dataGridView[hit.ColumnIndex, hit.RowIndex].GetContentBounds(hit.RowIndex).Contains(x - cella.X, y - cella.Y))
+                            form1.BeginInvoke((MethodInvoker)delegate
+                            {
+                                typeof(DataGridView).GetMethod("OnCellContentDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dataGridView, new object[] { new DataGridViewCellEventArgs(hit.ColumnIndex, hit.RowIndex) });
+                            });
+                    }
                 }
                 return false;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Drawing;
 using System.Windows.Forms;
 using LavanderiaPC.ObjectModel;
 using Xunit;
@@ -65,6 +66,33 @@ namespace LavanderiaPC.Tests
                 form1.SelectNextControl(periodo, true, true, true, true);
             }
             Console.WriteLine("tasto: " + periodo.Value + " " + obj.Allarmi_ManutenzionePompe_PeriodoManutenzioneTubi);
+        }
+
+        /// <summary>
+        /// A double-click on an empty cell of a programme, in edit mode, places the block picked
+        /// in the palette.
+        /// </summary>
+        [Fact]
+        public void IlDoppioClicPoneIlBlocco()
+        {
+            string uscita = Esegui<ControlliMonoTests>(EW, SP, nameof(doppioClic));
+            Contiene(uscita, "blocco: 7;99;0;0");
+        }
+
+        private static void doppioClic(Form1 form1)
+        {
+            Campo<TabControl>(form1, "AQUAware_TC").SelectTab(Campo<TabPage>(form1, "Programmi_TP"));
+            Application.DoEvents();
+            DataGridView programma = (DataGridView)Chiama(form1, "getProgrammaDataGridView", 0, 0);
+            Campo<Button>(form1, "Programmi_B8").PerformClick();
+            Clicca(form1, "ProgrammaEdit_TSB");
+            Rectangle cella = programma.GetCellDisplayRectangle(0, 1, false);
+            int punto = ((cella.Y + cella.Height / 2) << 16) | (cella.X + cella.Width / 2);
+            foreach (int messaggio in new[] { 0x0201, 0x0202, 0x0203, 0x0202 })
+            {
+                invia(programma, messaggio, (messaggio == 0x0202) ? 0 : 1, punto);
+            }
+            Console.WriteLine("blocco: " + programma[0, 1].Tag);
         }
     }
 }
