@@ -52,6 +52,9 @@ namespace LavanderiaPC
             form1 = form1_par;
             obj = obj_par;
             InitializeComponent();
+            // An edited combo cell asks for the grid's binding context; under Mono a context made
+            // then rebinds the grid and ends the edit being started, so the form has one at once.
+            BindingContext = new BindingContext();
 
             text = this.Text;
 

@@ -94,5 +94,40 @@ namespace LavanderiaPC.Tests
             }
             Console.WriteLine("blocco: " + programma[0, 1].Tag);
         }
+
+        /// <summary>
+        /// In the products book, density, concentration and cost are chosen in their cells, as
+        /// a click or F2 starts the edit, and go to the products file.
+        /// </summary>
+        [Fact]
+        public void IProdottiChimiciSiModificanoNelleCelle()
+        {
+            string uscita = Esegui<ControlliMonoTests>(EW, SP, nameof(prodottiChimici));
+            Contiene(uscita, "file: ;1003;95;2.50");
+        }
+
+        private static void prodottiChimici(Form1 form1)
+        {
+            Con(() => Chiama(form1, "RubricaProdottiChimici_Pompa_B_Click", null, EventArgs.Empty), form =>
+            {
+                if (!(form is ProdottiChimici))
+                {
+                    return false;
+                }
+                DataGridView griglia = Campo<DataGridView>(form, "dataGridView1");
+                foreach (string[] cella in new[] { new[] { "3", "1003" }, new[] { "4", "95" }, new[] { "5", "2.50" } })
+                {
+                    griglia.CurrentCell = griglia[int.Parse(cella[0]), 1];
+                    griglia.BeginEdit(true);
+                    ((ComboBox)griglia.EditingControl).SelectedItem = cella[1];
+                    griglia.EndEdit();
+                }
+                Campo<Button>(form, "B_Salva").PerformClick();
+                form.Close();
+                return true;
+            });
+            string riga = System.IO.File.ReadAllLines(form1.nomeFileProdottiChimici)[1];
+            Console.WriteLine("file: " + riga.Substring(riga.IndexOf(';', riga.IndexOf(';', riga.IndexOf(';') + 1) + 1)));
+        }
     }
 }
