@@ -441,8 +441,10 @@ namespace LavanderiaPC
         }
         #endregion
 
+        // Esci closes the main window as its close box does: the selector, which shows it as a
+        // dialog, then closes and the program ends.
         private void exitToolStripMenuItem_Click(object sender, EventArgs e) {
-            Application.Exit();
+            Close();
         }
 
 

@@ -53,10 +53,12 @@ namespace LavanderiaPC
                 if (OperazioneConfigurazioneProgrammazione_RB.Checked)
                 {
                     // Hide this window while the main window is open modally, then close it when
-                    // the main window returns.
+                    // the main window returns. A form shown as a dialog is not disposed when it
+                    // closes: it is disposed here, not by its finalizer when the program ends.
                     Visible = false;
                     Form1 form = new Form1(General.tipoApparato.Lavanderia, General.tipoOperazione.ConfigurazioneProgrammazione);
                     form.ShowDialog();
+                    form.Dispose();
                     this.Close();
                 }
                 else
@@ -66,6 +68,7 @@ namespace LavanderiaPC
                         Visible = false;
                         Form1 form = new Form1(General.tipoApparato.Lavanderia, General.tipoOperazione.SoloProgrammazione);
                         form.ShowDialog();
+                        form.Dispose();
                         this.Close();
                     }
                 }
@@ -79,6 +82,7 @@ namespace LavanderiaPC
                         Visible = false;
                         Form1 form = new Form1(General.tipoApparato.LavanderiaLight, General.tipoOperazione.ConfigurazioneProgrammazione);
                         form.ShowDialog();
+                        form.Dispose();
                         this.Close();
                     }
                     else
@@ -88,6 +92,7 @@ namespace LavanderiaPC
                             Visible = false;
                             Form1 form = new Form1(General.tipoApparato.LavanderiaLight, General.tipoOperazione.SoloProgrammazione);
                             form.ShowDialog();
+                            form.Dispose();
                             this.Close();
                         }
                     }
