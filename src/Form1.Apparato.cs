@@ -17,6 +17,12 @@ namespace LavanderiaPC
             showInfo(General.Instance.statoApparatoToString(statoApparato));
         }
 
+        // Le letture dall'apparato fanno mostrare ai controlli legati i valori letti.
+        public void aggiornaControlli()
+        {
+            objectValueBindingSource.ResetBindings(false);
+        }
+
         // Il dialogo DL_UL_V sceglie fra pagina corrente (0) e tutte le pagine (1); -1 è annullato.
         private void DownLoad_TSB_Click(object sender, EventArgs e)
         {

@@ -19,7 +19,7 @@ namespace LavanderiaPC.ObjectModel
         private bool[] ingressiApparato = null;
 
         #region trasferimento
-        private bool leggiRegistri(int indirizzo, int quantità, int sleep, bool statistiche, bool flagVerifica)
+        private bool leggiRegistri(int indirizzo, int quantità, int sleep, bool statistiche, bool flagVerifica, bool flagResetCurrentItem)
         {
             bool uguali = true;
             for (int i = 0; i < quantità; i += QTA_MAX_REGISTRI_TRANSAZIONE)
@@ -46,6 +46,11 @@ namespace LavanderiaPC.ObjectModel
                     setRegistri(indirizzo + i, valori);
                 }
             }
+            // The bound controls show the values read, when the caller asks for it.
+            if (flagResetCurrentItem)
+            {
+                form1.aggiornaControlli();
+            }
             return uguali;
         }
 
@@ -64,9 +69,9 @@ namespace LavanderiaPC.ObjectModel
             return true;
         }
 
-        private bool leggiPagina(Pagina pagina, int elemento, int sleep, bool flagVerifica)
+        private bool leggiPagina(Pagina pagina, int elemento, int sleep, bool flagVerifica, bool flagResetCurrentItem)
         {
-            return leggiRegistri(getIndirizzo(pagina, elemento, 0), MappaRegistri[(int)pagina].lunghezza, sleep, false, flagVerifica);
+            return leggiRegistri(getIndirizzo(pagina, elemento, 0), MappaRegistri[(int)pagina].lunghezza, sleep, false, flagVerifica, flagResetCurrentItem);
         }
 
         private bool scriviPagina(Pagina pagina, int elemento, int sleep)
@@ -90,7 +95,7 @@ namespace LavanderiaPC.ObjectModel
         // La configurazione comprende le ore di funzionamento delle pompe, che però solo l'apparato scrive.
         public bool readConfigurazione(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            bool esito = leggiPagina(Pagina.Configurazione, 0, sleepLettura(Costanti.Sleep.Fast.Coordinate, Costanti.Sleep.Slow.Coordinate), flagVerifica);
+            bool esito = leggiPagina(Pagina.Configurazione, 0, sleepLettura(Costanti.Sleep.Fast.Coordinate, Costanti.Sleep.Slow.Coordinate), flagVerifica, flagResetCurrentItem);
             return esito && (flagVerifica || readOreFunzionamento(flagResetCurrentItem));
         }
 
@@ -101,7 +106,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readInstallazione(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.Installazione, 0, Costanti.Sleep.Installazione, flagVerifica);
+            return leggiPagina(Pagina.Installazione, 0, Costanti.Sleep.Installazione, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeInstallazione(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -111,7 +116,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readLavatrice(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.Lavatrice, indice1, Costanti.Sleep.Lavatrice, flagVerifica);
+            return leggiPagina(Pagina.Lavatrice, indice1, Costanti.Sleep.Lavatrice, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeLavatrice(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -121,7 +126,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readImpostazioni(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.Impostazioni, indice1, Costanti.Sleep.Impostazioni, flagVerifica);
+            return leggiPagina(Pagina.Impostazioni, indice1, Costanti.Sleep.Impostazioni, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeImpostazioni(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -131,7 +136,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readImpostazioniCalibrazioneAdescamento(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.ImpostazioniCalibrazioneAdescamento, 0, Costanti.Sleep.Calibrazione, flagVerifica);
+            return leggiPagina(Pagina.ImpostazioniCalibrazioneAdescamento, 0, Costanti.Sleep.Calibrazione, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeImpostazioniCalibrazioneAdescamento(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -141,7 +146,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readNomiProgrammi(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.NomiProgrammi, indice1, Costanti.Sleep.NomiProgrammi, flagVerifica);
+            return leggiPagina(Pagina.NomiProgrammi, indice1, Costanti.Sleep.NomiProgrammi, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeNomiProgrammi(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -153,11 +158,11 @@ namespace LavanderiaPC.ObjectModel
         public bool readBlocchiProgrammi(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
             short sleep = sleepLettura(Costanti.Sleep.Fast.Programmi, Costanti.Sleep.Slow.Programmi);
-            if ((indice2 == 0) && !leggiPagina(Pagina.Programmi, 0, sleep, flagVerifica))
+            if ((indice2 == 0) && !leggiPagina(Pagina.Programmi, 0, sleep, flagVerifica, flagResetCurrentItem))
             {
                 return false;
             }
-            return leggiPagina(Pagina.BlocchiProgrammi, indice1 * QuantitàProgrammi + indice2, sleep, flagVerifica);
+            return leggiPagina(Pagina.BlocchiProgrammi, indice1 * QuantitàProgrammi + indice2, sleep, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeBlocchiProgrammi(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -171,7 +176,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readProdottiChimici(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.ProdottiChimici, indice1, sleepLettura(Costanti.Sleep.Fast.ProdottiChimici, Costanti.Sleep.Slow.ProdottiChimici), flagVerifica);
+            return leggiPagina(Pagina.ProdottiChimici, indice1, sleepLettura(Costanti.Sleep.Fast.ProdottiChimici, Costanti.Sleep.Slow.ProdottiChimici), flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeProdottiChimici(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -181,7 +186,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readPassword(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.Password, 0, Costanti.Sleep.Password, flagVerifica);
+            return leggiPagina(Pagina.Password, 0, Costanti.Sleep.Password, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writePassword(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -191,7 +196,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readImpostazioniAllarmi(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.ImpostazioniAllarmi, 0, Costanti.Sleep.Allarmi, flagVerifica);
+            return leggiPagina(Pagina.ImpostazioniAllarmi, 0, Costanti.Sleep.Allarmi, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writeImpostazioniAllarmi(int indice1, int indice2, bool uploadCompleto, bool flagTC)
@@ -221,7 +226,7 @@ namespace LavanderiaPC.ObjectModel
 
         public bool readDataCalibrazioneEPortataPompa(int pompa, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
-            return leggiPagina(Pagina.Calibrazione, pompa, Costanti.Sleep.Calibrazione, flagVerifica);
+            return leggiPagina(Pagina.Calibrazione, pompa, Costanti.Sleep.Calibrazione, flagVerifica, flagResetCurrentItem);
         }
 
         public bool writePortataPompa(int pompa, bool uploadCompleto, bool flagTC)
@@ -232,13 +237,13 @@ namespace LavanderiaPC.ObjectModel
         public bool readStatisticheLavaggi(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
             Pagina pagina = Pagina.StatisticheLavaggi;
-            return leggiRegistri(getIndirizzo(pagina, indice1, 0), MappaRegistri[(int)pagina].lunghezza, sleepStatistiche(), true, flagVerifica);
+            return leggiRegistri(getIndirizzo(pagina, indice1, 0), MappaRegistri[(int)pagina].lunghezza, sleepStatistiche(), true, flagVerifica, flagResetCurrentItem);
         }
 
         public bool readStatistichePompe(int indice1, int indice2, bool downloadCompleto, bool flagResetCurrentItem, bool flagVerifica)
         {
             Pagina pagina = Pagina.StatistichePompe;
-            return leggiRegistri(getIndirizzo(pagina, indice1, 0), MappaRegistri[(int)pagina].lunghezza, sleepStatistiche(), true, flagVerifica);
+            return leggiRegistri(getIndirizzo(pagina, indice1, 0), MappaRegistri[(int)pagina].lunghezza, sleepStatistiche(), true, flagVerifica, flagResetCurrentItem);
         }
 
         /// <summary>
@@ -251,18 +256,18 @@ namespace LavanderiaPC.ObjectModel
             if (!downloadForzato)
             {
                 int quantità = Campi.Allarmi.Allarme;
-                bool uguali = leggiRegistri(indirizzo, quantità, Costanti.Sleep.Allarmi, false, true);
+                bool uguali = leggiRegistri(indirizzo, quantità, Costanti.Sleep.Allarmi, false, true, false);
                 if (uguali)
                 {
                     return true;
                 }
             }
-            return leggiRegistri(indirizzo, Campi.Allarmi.Lunghezza, Costanti.Sleep.Allarmi, false, false);
+            return leggiRegistri(indirizzo, Campi.Allarmi.Lunghezza, Costanti.Sleep.Allarmi, false, false, flagResetCurrentItem);
         }
 
         public bool readOreFunzionamento(bool flagResetCurrentItem)
         {
-            return leggiRegistri(getIndirizzo(Pagina.OreFunzionamento, 0, 0), QuantitàMaxPompe() * Campi.OreFunzionamento.Lunghezza, Costanti.Sleep.StatisticheLocali, false, false);
+            return leggiRegistri(getIndirizzo(Pagina.OreFunzionamento, 0, 0), QuantitàMaxPompe() * Campi.OreFunzionamento.Lunghezza, Costanti.Sleep.StatisticheLocali, false, false, flagResetCurrentItem);
         }
 
         #endregion
@@ -272,7 +277,7 @@ namespace LavanderiaPC.ObjectModel
         // l'apparato gestisce.
         public bool readTipoApparato()
         {
-            if (!leggiPagina(Pagina.Identificazione, 0, Costanti.Sleep.BeforeTX, false))
+            if (!leggiPagina(Pagina.Identificazione, 0, Costanti.Sleep.BeforeTX, false, false))
             {
                 return false;
             }
@@ -300,7 +305,7 @@ namespace LavanderiaPC.ObjectModel
         // Legge le password con cui si confrontano checkPasswordAmministratore*.
         public bool readLogin()
         {
-            return leggiPagina(Pagina.Password, 0, Costanti.Sleep.Password, false);
+            return leggiPagina(Pagina.Password, 0, Costanti.Sleep.Password, false, false);
         }
 
         // Mantiene vivo il collegamento; senza apparato non c'è niente da tenere vivo.

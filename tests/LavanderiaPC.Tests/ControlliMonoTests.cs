@@ -129,5 +129,41 @@ namespace LavanderiaPC.Tests
             string riga = System.IO.File.ReadAllLines(form1.nomeFileProdottiChimici)[1];
             Console.WriteLine("file: " + riga.Substring(riga.IndexOf(';', riga.IndexOf(';', riga.IndexOf(';') + 1) + 1)));
         }
+
+        /// <summary>
+        /// After "Manutenzione tubi effettuata" and after a statistics read, the pages show the
+        /// dates read from the device.
+        /// </summary>
+        [Fact]
+        public void LePagineMostranoLeDateLette()
+        {
+            string uscita = Esegui<ControlliMonoTests>(General.tipoApparato.LavanderiaLight, SP, nameof(dateLette));
+            Contiene(uscita, "manutenzione: True");
+            Contiene(uscita, "ultimo reset: True");
+        }
+
+        private static void dateLette(Form1 form1)
+        {
+            ApparatoModbus.Apparato apparato = ApparatoTests.collegaInternet(form1, "apparato_EWL.txt", "1234");
+            ApparatoTests.rispondiSempre(form => ApparatoTests.rispondiMessaggio(form, "Yes"));
+            Clicca(form1, "Allarmi_TSB");
+            ApparatoTests.attendi();
+            int data = ObjectValue.getIndirizzo(ObjectValue.Pagina.ImpostazioniAllarmi, 0, ObjectValue.Campi.ImpostazioniAllarmi.PeriodoManutenzioneTubiData);
+            apparato.registri[(ushort)data] = 3;
+            apparato.registri[(ushort)(data + 1)] = 11;
+            apparato.registri[(ushort)(data + 2)] = 2026;
+            Chiama(form1, "Allarmi_ManutenzionePompe_ManutenzioneTubiEffettuata_B_Click", null, EventArgs.Empty);
+            Console.WriteLine("manutenzione: " + (Campo<TextBox>(form1, "PeriodoManutenzioneTubi_Data_TB").Text == new DateTime(2026, 11, 3).ToShortDateString()));
+
+            Clicca(form1, "Statistiche_TSB");
+            ApparatoTests.attendi();
+            data = ObjectValue.getIndirizzo(ObjectValue.Pagina.StatisticheLavaggi, 0, ObjectValue.Campi.StatisticheLavaggi.DataUltimoReset);
+            apparato.registri[(ushort)data] = 5;
+            apparato.registri[(ushort)(data + 1)] = 10;
+            apparato.registri[(ushort)(data + 2)] = 2026;
+            Chiama(form1, "Statistiche_Lavatrice1_Lavaggi_Aggiorna_B_Click", null, EventArgs.Empty);
+            ApparatoTests.attendi();
+            Console.WriteLine("ultimo reset: " + (Campo<TextBox>(form1, "Statistiche_Lavatrice1_Lavaggi_UltimoReset_TB").Text == new DateTime(2026, 10, 5).ToShortDateString()));
+        }
     }
 }
