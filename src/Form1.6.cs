@@ -142,12 +142,17 @@ namespace LavanderiaPC
 
         /// <summary>
         /// This runs after the narrow list closes. It shows and opens the combined combo with the
-        /// same selection.
+        /// same selection. The combined list opens once the narrow one is gone: under Mono a list
+        /// opened while the other closes gets neither the mouse nor the keys, and stays on screen.
         /// </summary>
         void ProdottiChimici_PompaN_NomeProdotto_CB_DropDownClosed(ComboBox prodottiChimici_PompaN_NomeProdotto_CB, Label prodottiChimici_PompaN_NomeProdotto_L, ComboBox prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB, Label prodottiChimici_PompaN_Produttore_L)
         {
             prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB.Visible = true;
-            prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB.DroppedDown = true;
+            BeginInvoke((MethodInvoker)delegate
+            {
+                prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB.Focus();
+                prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB.DroppedDown = true;
+            });
             // Setting the index here raises the combined combo's SelectedIndexChanged, which
             // writes the same index back to the name and producer combos.
             prodottiChimici_PompaN_NomeProdottoPiuProduttore_CB.SelectedIndex = prodottiChimici_PompaN_NomeProdotto_CB.SelectedIndex;

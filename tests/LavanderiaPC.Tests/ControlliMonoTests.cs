@@ -165,5 +165,36 @@ namespace LavanderiaPC.Tests
             ApparatoTests.attendi();
             Console.WriteLine("ultimo reset: " + (Campo<TextBox>(form1, "Statistiche_Lavatrice1_Lavaggi_UltimoReset_TB").Text == new DateTime(2026, 10, 5).ToShortDateString()));
         }
+
+        /// <summary>
+        /// A product picked in a pump's name list opens the wide name and producer list, which
+        /// takes the keys: the next product picked there closes it, and the pump shows it.
+        /// </summary>
+        [Fact]
+        public void LaListaLargaDeiProdottiSiChiude()
+        {
+            string uscita = Esegui<ControlliMonoTests>(EW, SP, nameof(listaLarga));
+            Contiene(uscita, "lista: False True " + StringheLocalizzate.Instance.SL_Detergente.Text);
+        }
+
+        private static void listaLarga(Form1 form1)
+        {
+            Campo<TabControl>(form1, "AQUAware_TC").SelectTab(Campo<TabPage>(form1, "ProdottiChimici_TP"));
+            Application.DoEvents();
+            ComboBox nome = Campo<ComboBox>(form1, "ProdottiChimici_Pompa1_NomeProdotto_CB");
+            ComboBox larga = Campo<ComboBox>(form1, "ProdottiChimici_Pompa1_NomeProdottoPiuProduttore_CB");
+            nome.SelectedIndex = 0;
+            // The name list opened as a click on it opens it.
+            nome.Focus();
+            nome.DroppedDown = true;
+            Application.DoEvents();
+            // Ipoclorito in the name list, then the next product in the wide one, with the keys
+            // as the user presses them, to the control that has the focus.
+            foreach (Keys tasto in new[] { Keys.Down, Keys.Return, Keys.Down, Keys.Return })
+            {
+                invia(Controlli<Control>(form1).Concat(new[] { nome, larga }).First(c => c.Focused), 0x0100, (int)tasto, 1);
+            }
+            Console.WriteLine("lista: " + larga.DroppedDown + " " + nome.Visible + " " + nome.Text);
+        }
     }
 }
