@@ -271,7 +271,8 @@ namespace LavanderiaPC.Tests
         private static void esci(Form1 form1)
         {
             Clicca(form1, "exitToolStripMenuItem");
-            Console.WriteLine("aperte: " + Application.OpenForms.Count);
+            // The main window closes; the selector, which shows it as a dialog, then closes too.
+            Console.WriteLine("aperte: " + Application.OpenForms.OfType<Form1>().Count());
         }
     }
 }
