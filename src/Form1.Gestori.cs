@@ -188,6 +188,10 @@ namespace LavanderiaPC
                 {
                     Costanti.TIPO_OPERAZIONE = General.tipoOperazione.SoloProgrammazione;
                     setAbilitazioniIniziali();
+                    // The pages added take the window's bindings: under Mono a page removed before
+                    // the window was shown never bound its controls (fields, programme grids).
+                    foreach (Control pagina in AQUAware_TC.Controls)
+                        pagina.BindingContext = BindingContext;
                     nuovoProgetto(sender, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe);
                     selezioneTabPrincipale();
                     clickTabPrincipale();

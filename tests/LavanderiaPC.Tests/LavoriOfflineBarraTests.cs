@@ -44,7 +44,7 @@ namespace LavanderiaPC.Tests
 
         /// <summary>
         /// In configuration mode the Programmazione tab asks to end the configuration: no keeps
-        /// Configurazione, yes takes the programming pages.
+        /// Configurazione, yes takes the programming pages, bound to the new project.
         /// </summary>
         [Fact]
         public void LaPaginaProgrammazionePassaAllaProgrammazione()
@@ -54,6 +54,8 @@ namespace LavanderiaPC.Tests
             Assert.Equal(2, uscita.Split('\n').Count(riga => riga.StartsWith("MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaTermineConfigurazione.Text)));
             Contiene(uscita, "no: Configurazione_TP True ConfigurazioneProgrammazione");
             Contiene(uscita, "si: Installazione_TP True SoloProgrammazione True False");
+            // The pages taken show the new project: the installation's counts, a programme's block.
+            Contiene(uscita, "pagine: True True");
         }
 
         private static void programmazione(Form1 form1)
@@ -64,6 +66,7 @@ namespace LavanderiaPC.Tests
             Con(() => { tabControl.SelectTab(Campo<TabPage>(form1, "Programmazione_TP")); Application.DoEvents(); }, Messaggio(DialogResult.Yes));
             Attendi(form1);
             Console.WriteLine("si: " + tabControl.SelectedTab.Name + " " + tabControl.SelectedTab.Visible + " " + Costanti.TIPO_OPERAZIONE + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Programmi_TP")) + " " + tabControl.TabPages.Contains(Campo<TabPage>(form1, "Configurazione_TP")));
+            Console.WriteLine("pagine: " + Campo<TextBox>(form1, "Installazione_Sistema_NumeroPompe_TB").Text.Equals(Campo<ObjectValue>(form1, "obj").Configurazione_QuantitàPompe.ToString()) + " " + (((DataGridView)Chiama(form1, "getProgrammaDataGridView", 0, 0)).CurrentCell != null));
         }
 
         /// <summary>
