@@ -141,9 +141,14 @@ namespace LavanderiaPC
             
             this.Refresh();
 
+            // Under Mono a message box shown by the UI thread disables this window too, and a
+            // disabled form does not close: it is enabled again to close.
             if (data >= 99.99 || 
                 (this.backgroundWorker != null && this.backgroundWorker.CancellationPending))
+            {
+                this.Enabled = true;
                 this.Close();
+            }
         }
     }
 }

@@ -39,6 +39,7 @@ namespace LavanderiaPC.Tests
             Assert.Contains("COLLEGATO True Lavanderia Rossi", uscita);
             Assert.Matches("TITOLO .*Impianto di prova", uscita);
             Assert.Contains("MESSAGGIO Pagina diversa", uscita);
+            Assert.Contains("PROGRESSO CHIUSO True", uscita);
             Assert.Contains("SCARICATO Lavanderia Verdi", uscita);
             Assert.Contains("APPARATO Lavanderia Bianchi", uscita);
             // Before the upload the page's question is asked, Yes or No.
@@ -200,8 +201,11 @@ namespace LavanderiaPC.Tests
 
             // A value changed in the device: the verify finds the page different, a download shows it.
             scriviTesto(apparato, 0x0100, 12, "Lavanderia Verdi");
-            rispondiSempre(form => rispondiMessaggio(form, "OK"));
+            // Its progress window closes while the message is shown: the answer waits for that.
+            int attese = 0;
+            rispondiSempre(form => (!Application.OpenForms.OfType<ProgressBar>().Any() || ++attese > 25) && rispondiMessaggio(form, "OK"));
             FormDiProva.Clicca(form1, "verificaPaginaCorrenteToolStripMenuItem");
+            Console.WriteLine("PROGRESSO CHIUSO " + (attese <= 25));
             attendi();
             FormDiProva.Clicca(form1, "downloadPaginaCorrenteToolStripMenuItem");
             attendi();
