@@ -88,7 +88,7 @@ namespace LavanderiaPC
 			this.Installazione_TP = new System.Windows.Forms.TabPage();
 			this.Installazione_Sistema_GB = new System.Windows.Forms.GroupBox();
 			this.Installazione_Sistema_NumeroPompe_TB = new System.Windows.Forms.TextBox();
-			this.objectValueBindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.objectValueBindingSource = new LavanderiaPC.Form1.BindingSourceLeggeControlli(this.components);
 			this.Installazione_Sistema_NumeroPompe_L = new System.Windows.Forms.Label();
 			this.LavatriceContinua_CB = new System.Windows.Forms.CheckBox();
 			this.LavatriceContinua_L = new System.Windows.Forms.Label();

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -251,6 +253,49 @@ namespace LavanderiaPC
                     }
                 }
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Form1's binding source. Its EndEdit first gives obj the value of each bound control
+        /// changed since its binding last wrote or read it, as EndEdit does on Windows. Under Mono
+        /// EndEdit only ends obj's edit, and a binding reads its control only when the control is
+        /// validated, which a menu item, a toolbar button or a value set by code never causes.
+        /// </summary>
+        private class BindingSourceLeggeControlli : BindingSource
+        {
+            // The value of each binding's control when the binding last wrote or read it.
+            private Dictionary<Binding, object> valoriControlli = new Dictionary<Binding, object>();
+
+            public BindingSourceLeggeControlli(IContainer container) : base(container)
+            {
+                CurrencyManager.Bindings.CollectionChanged += (sender, e) =>
+                {
+                    Binding binding = e.Element as Binding;
+                    if (e.Action == CollectionChangeAction.Add)
+                    {
+                        binding.BindingComplete += (s, args) => valoriControlli[binding] = valoreControllo(binding);
+                        // Form1 makes its bindings with formatting enabled, which Mono's Binding
+                        // constructor drops: without it a binding reports no write or read.
+                        binding.FormattingEnabled = true;
+                    }
+                };
+            }
+
+            public new void EndEdit()
+            {
+                foreach (Binding binding in CurrencyManager.Bindings)
+                {
+                    object valore;
+                    if (valoriControlli.TryGetValue(binding, out valore) && !Equals(valore, valoreControllo(binding)))
+                        binding.WriteValue();
+                }
+                base.EndEdit();
+            }
+
+            private static object valoreControllo(Binding binding)
+            {
+                return TypeDescriptor.GetProperties(binding.BindableComponent)[binding.PropertyName].GetValue(binding.BindableComponent);
             }
         }
 

@@ -24,7 +24,7 @@ namespace LavanderiaPC
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private System.Windows.Forms.BindingSource objectValueBindingSource;
+        private BindingSourceLeggeControlli objectValueBindingSource;
         private System.Windows.Forms.ToolStripMenuItem configurazioniToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem impostazioneLinguaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem italianoToolStripMenuItem;

@@ -214,7 +214,6 @@ namespace LavanderiaPC.Tests
             // A value typed on the page and uploaded is in the device.
             nome.Text = "Lavanderia Bianchi";
             FormDiProva.Chiama(form1, "Callback_KeyPress", nome, new KeyPressEventArgs('i'));
-            nome.DataBindings[0].WriteValue();
             rispondiSempre(form => rispondiMessaggio(form, "Yes"));
             FormDiProva.Clicca(form1, "uploadPaginaCorrenteToolStripMenuItem1");
             attendi();

@@ -226,8 +226,6 @@ namespace LavanderiaPC.Tests
             NumericUpDown pompe = FormDiProva.Campo<NumericUpDown>(form1, "Allarmi_CalibrazionePompe_PeriodoRicalibrazionePompe_UD");
             tubi.Value = 90;
             pompe.Value = 180;
-            tubi.DataBindings[0].WriteValue();
-            pompe.DataBindings[0].WriteValue();
             FormDiProva.Chiama(form1, "Callback_KeyPress", tubi, new KeyPressEventArgs('0'));
             FormDiProva.Clicca(form1, "uploadPaginaCorrenteToolStripMenuItem1");
             ApparatoTests.attendi();

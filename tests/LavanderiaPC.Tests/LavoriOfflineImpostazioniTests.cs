@@ -210,6 +210,7 @@ namespace LavanderiaPC.Tests
             string uscita = Esegui<LavoriOfflineImpostazioniTests>(EW, SP, nameof(rubrica));
             Contiene(uscita, "MESSAGGIO " + StringheLocalizzate.Instance.SL_ProdottoChimicoNonCancellabile.Text);
             Contiene(uscita, "pompa: Detersivo X ACME Alcalino forte 2.45 1150 30");
+            Contiene(uscita, "progetto: Alcalino forte 2.45 1150 30");
         }
 
         private static void rubrica(Form1 form1)
@@ -240,6 +241,8 @@ namespace LavanderiaPC.Tests
             ComboBox prodotto = Campo<ComboBox>(form1, "ProdottiChimici_Pompa1_NomeProdotto_CB");
             prodotto.SelectedIndex = prodotto.Items.IndexOf("Detersivo X");
             Console.WriteLine("pompa: " + prodotto.Text + " " + Campo<ComboBox>(form1, "ProdottiChimici_Pompa1_Produttore_CB").Text + " " + Campo<TextBox>(form1, "ProdottiChimici_Pompa1_Descrizione_TB").Text + " " + Campo<NumericUpDown>(form1, "ProdottiChimici_Pompa1_Costo_UD").Value + " " + Campo<NumericUpDown>(form1, "ProdottiChimici_Pompa1_Densità_UD").Value + " " + Campo<NumericUpDown>(form1, "ProdottiChimici_Pompa1_Concentrazione_UD").Value);
+            ObjectValue obj = Campo<ObjectValue>(form1, "obj");
+            Console.WriteLine("progetto: " + obj.ProdottoChimico_Pompa1_Descrizione + " " + obj.ProdottoChimico_Pompa1_Costo + " " + obj.ProdottoChimico_Pompa1_Densità + " " + obj.ProdottoChimico_Pompa1_Concentrazione);
         }
 
         /// <summary>

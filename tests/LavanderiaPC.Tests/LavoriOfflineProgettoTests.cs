@@ -67,6 +67,37 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
+        /// The values changed last, typed in a field that still has the focus and set with a
+        /// counter's arrow, go into the file that the menu saves.
+        /// </summary>
+        [Fact]
+        public void IValoriCambiatiPerUltimiVannoNelFile()
+        {
+            string uscita = Esegui<LavoriOfflineProgettoTests>(EW, SP, nameof(valoriCambiatiPerUltimi));
+            Contiene(uscita, "riaperto: Italia 0.3");
+        }
+
+        private static void valoriCambiatiPerUltimi(Form1 form1)
+        {
+            ObjectValue obj = Campo<ObjectValue>(form1, "obj");
+            string nomeFile = Path.Combine(Cartella, "ultimi.aqm");
+            TextBox nazione = Campo<TextBox>(form1, "Installazione_Cliente_Nazione_TB");
+            nazione.Focus();
+            nazione.Text = "Italia";
+            NumericUpDown sconto = Campo<NumericUpDown>(form1, "Installazione_Cliente_Sconto_NUD");
+            for (int freccia = 0; freccia < 3; freccia++)
+            {
+                sconto.UpButton();
+            }
+            Con(() => Clicca(form1, "salvaConNomeToolStripMenuItem"), Sfoglia(nomeFile));
+            Con(() => Clicca(form1, "NuovoProgetto_TSB"), Dialogo<NuovoProgetto>("NuovoProgetto_Ok_B"), Messaggio(DialogResult.Yes));
+            Attendi(form1);
+            Con(() => Clicca(form1, "apriToolStripMenuItem"), Sfoglia(nomeFile), Messaggio(DialogResult.Yes));
+            Attendi(form1);
+            Console.WriteLine("riaperto: " + obj.Installazione_NazioneCliente + " " + obj.Installazione_ScontoCliente);
+        }
+
+        /// <summary>
         /// The file written reopens with the same register image, after a new project has put the
         /// template back.
         /// </summary>
