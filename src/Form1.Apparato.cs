@@ -123,6 +123,7 @@ namespace LavanderiaPC
                     showError(p.stringaErroreUpload);
                     return;
                 }
+                obj.step++;
             }
             if (BW != null)
                 BW.CancelAsync();
@@ -163,6 +164,7 @@ namespace LavanderiaPC
                     break;
                 TabPage tabPage = getTabPageTotale(pagina);
                 setVerificato(tabPage, ((ProprietàTabPage)tabPage.Tag).callbackRead(pagina[1], pagina[2], true, false, true));
+                obj.step++;
             }
             if (BW != null)
                 BW.CancelAsync();

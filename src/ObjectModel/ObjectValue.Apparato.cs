@@ -7,8 +7,9 @@ namespace LavanderiaPC.ObjectModel
     /// funzioni Modbus di BasicFunction e gli indirizzi di MappaRegistri. Le pagine hanno le firme di
     /// ProprietàTabPage.CallbackRead e CallbackWrite: indice1 e indice2 sono lavatrice o pompa e
     /// programma (da 0), -1 quando non servono. Con flagVerifica una lettura confronta l'apparato con
-    /// l'immagine senza cambiarla e restituisce false se sono diversi. Ogni transazione fa avanzare
-    /// step, la barra di avanzamento di Form1.
+    /// l'immagine senza cambiarla e restituisce false se sono diversi. Le transazioni non fanno
+    /// avanzare step, la barra di avanzamento di Form1: la fanno avanzare i chiamanti, ognuno nelle
+    /// unità con cui la dimensiona.
     /// </summary>
     public partial class ObjectValue
     {
@@ -29,7 +30,6 @@ namespace LavanderiaPC.ObjectModel
                 ushort[] valori = statistiche
                     ? ReadHoldingRegisters_Stats(form1, (ushort)(indirizzo + i), n, sleep, ref esito)
                     : ReadHoldingRegisters(form1, (ushort)(indirizzo + i), n, sleep, ref esito);
-                step++;
                 if (!esito || (valori == null))
                 {
                     return false;
@@ -60,7 +60,6 @@ namespace LavanderiaPC.ObjectModel
             {
                 int n = Math.Min(QTA_MAX_REGISTRI_TRANSAZIONE, quantità - i);
                 bool esito = WriteMultipleRegisters(form1, (ushort)(indirizzo + i), getRegistri(indirizzo + i, n), sleep);
-                step++;
                 if (!esito)
                 {
                     return false;

@@ -118,6 +118,7 @@ namespace LavanderiaPC.Tests
         {
             string uscita = FormDiProva.Esegui<ApparatoTests>(General.tipoApparato.LavanderiaLight, General.tipoOperazione.ConfigurazioneProgrammazione, nameof(scenarioTutteLePagine));
             Assert.Contains("VERIFICATO False", uscita);
+            Assert.Contains("AVANZAMENTO 1 DI 1", uscita);
             Assert.Contains("FINESTRA StatoPagineConfigurazione", uscita);
             Assert.Contains("SCARICATO 50", uscita);
             Assert.Contains("VERIFICATO True", uscita);
@@ -396,6 +397,8 @@ namespace LavanderiaPC.Tests
             apparato.registri[portata] = 50;
             tutteLePagine(form1, "Verifica_TSB");
             Console.WriteLine("VERIFICATO " + form1.getVerificato(FormDiProva.Campo<TabPage>(form1, "Configurazione_TP")));
+            // The progress window is sized in pages and reaches its end with the last page.
+            Console.WriteLine("AVANZAMENTO " + obj.step + " DI " + Form1.OggettiProgressBar.quantitàStep);
             tutteLePagine(form1, "DownLoad_TSB");
             Console.WriteLine("SCARICATO " + obj.Configurazione_Pompa_Portata[0]);
             tutteLePagine(form1, "Verifica_TSB");

@@ -114,14 +114,14 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
-        /// The images that tell states apart on one screen (page checks, data origin, pumps,
-        /// valves, relays, the Bluetooth link) differ within each group.
+        /// The images that tell states apart on one screen (page checks, page states, data origin,
+        /// pumps, valves, relays, the Bluetooth link) differ within each group.
         /// </summary>
         [Fact]
         public void LeImmaginiDegliStatiSonoDiverseInOgniGruppo()
         {
             Type risorse = Programma.GetType("LavanderiaPC.Properties.Resources", true);
-            IEnumerable<string[]> gruppi = new[] { new[] { "SpuntaVerde", "SpuntaRossa" }, new[] { "File_icon", "Hands_icon", "WashingMachine_icon" }, new[] { "Pump_green", "Pump_orange", "Pump_red", "Pump_white" }, new[] { "EV_green", "EV_red" }, new[] { "Bluetooth_explorer_256", "Bluetooth_explorer_disconnesso_256", "Bluetooth_explorer_disconnesso2_256" } }
+            IEnumerable<string[]> gruppi = new[] { new[] { "SpuntaVerde", "SpuntaRossa" }, new[] { "Full", "Empty" }, new[] { "Exclamation_mark", "Exclamation_mark_BW" }, new[] { "File_icon", "Hands_icon", "WashingMachine_icon" }, new[] { "Pump_green", "Pump_orange", "Pump_red", "Pump_white" }, new[] { "EV_green", "EV_red" }, new[] { "Bluetooth_explorer_256", "Bluetooth_explorer_disconnesso_256", "Bluetooth_explorer_disconnesso2_256" } }
                 .Concat(Enumerable.Range(0, 10).Select(i => new[] { "RL" + i + "_open", "RL" + i + "_closed" }));
             foreach (string[] gruppo in gruppi)
             {
