@@ -79,6 +79,7 @@ namespace LavanderiaPC.Tests
             string atteso = uscita.Split('\n').First(r => r.StartsWith("ATTESO ")).Substring("ATTESO ".Length).Trim();
             Assert.Contains("MESSAGGIO " + atteso, uscita);
             Assert.Contains("CALIBRAZIONI 1", uscita);
+            Assert.Contains("PORTATA INVARIATA 500", uscita);
         }
         #endregion
 
@@ -130,7 +131,7 @@ namespace LavanderiaPC.Tests
         /// <summary>
         /// Over Internet the remote administrator password comes first; then the pump runs from
         /// the start to the stop click and the measured flow is written. A wrong password (three
-        /// times) opens no calibration.
+        /// times) opens no calibration. Ok with no new flow keeps the flow written.
         /// </summary>
         private static void scenarioCalibrazione(Form1 form1)
         {
@@ -143,7 +144,11 @@ namespace LavanderiaPC.Tests
             {
                 if (form is CalibrazioneEWL)
                 {
-                    calibrazioni++;
+                    if (++calibrazioni > 1)
+                    {
+                        FormDiProva.Controlli<Button>(form).First(b => b.Name == "Ok_B").PerformClick();
+                        return true;
+                    }
                     Button pompa = FormDiProva.Controlli<Button>(form).First(b => b.Name == "Calibrazione_Pompa_B");
                     pompa.PerformClick();
                     ApparatoTests.attendi();
@@ -171,6 +176,12 @@ namespace LavanderiaPC.Tests
             FormDiProva.Chiama(form1, "Calibrazione_Pompa_B_Click", pompa1, EventArgs.Empty);
             password.Stop();
             Console.WriteLine("CALIBRAZIONI " + calibrazioni);
+
+            password = rispondiPasswordRemota("567890", 1);
+            FormDiProva.Chiama(form1, "Calibrazione_Pompa_B_Click", pompa1, EventArgs.Empty);
+            password.Stop();
+            ApparatoTests.attendi();
+            Console.WriteLine("PORTATA INVARIATA " + apparato.registri[(ushort)ObjectValue.getIndirizzo(ObjectValue.Pagina.Calibrazione, 0, ObjectValue.Campi.Calibrazione.Portata)]);
         }
 
         private static Timer rispondiPasswordRemota(string password, int volte)
