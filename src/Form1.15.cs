@@ -46,7 +46,7 @@ namespace LavanderiaPC
                     DownLoad_TSB.Enabled = obj.statoConnessione;
                     // Upload writes to the unit, so the toolbar button needs three conditions: a
                     // connection, a unit in Stop and read/write access. The upload menu items
-                    // below check only connection and Stop, not the access mode.
+                    // below check the same three conditions.
                     UpLoad_TSB.Enabled = obj.statoConnessione && statoApparato == General.statoApparato.Stop && obj.accessoLetturaScrittura == true;
                     Verifica_TSB.Enabled = obj.statoConnessione;
                     TipoAccesso_TSB.Enabled = true;
@@ -83,11 +83,11 @@ namespace LavanderiaPC
                     // operation type is SoloProgrammazione. They also need a connected unit in
                     // Stop. The current-page variants have no operation-type condition.
                     downloadTutteLePagineToolStripMenuItem.Enabled = (LavanderiaPC.ObjectModel.Costanti.TIPO_OPERAZIONE == General.tipoOperazione.SoloProgrammazione) && obj.statoConnessione && (statoApparato == General.statoApparato.Stop);
-                    // Upload menu items need a connected unit in Stop. Unlike the toolbar upload
-                    // button, they do not check read/write access.
-                    uploadToolStripMenuItem.Enabled = obj.statoConnessione && (statoApparato == General.statoApparato.Stop);
-                    uploadPaginaCorrenteToolStripMenuItem1.Enabled = obj.statoConnessione && (statoApparato == General.statoApparato.Stop);
-                    uploadTutteLePagineToolStripMenuItem1.Enabled = (LavanderiaPC.ObjectModel.Costanti.TIPO_OPERAZIONE == General.tipoOperazione.SoloProgrammazione) && obj.statoConnessione && (statoApparato == General.statoApparato.Stop);
+                    // Upload menu items need a connected unit in Stop. Like the toolbar upload
+                    // button, they also need read/write access.
+                    uploadToolStripMenuItem.Enabled = obj.statoConnessione && (statoApparato == General.statoApparato.Stop) && obj.accessoLetturaScrittura == true;
+                    uploadPaginaCorrenteToolStripMenuItem1.Enabled = obj.statoConnessione && (statoApparato == General.statoApparato.Stop) && obj.accessoLetturaScrittura == true;
+                    uploadTutteLePagineToolStripMenuItem1.Enabled = (LavanderiaPC.ObjectModel.Costanti.TIPO_OPERAZIONE == General.tipoOperazione.SoloProgrammazione) && obj.statoConnessione && (statoApparato == General.statoApparato.Stop) && obj.accessoLetturaScrittura == true;
                     verificaToolStripMenuItem.Enabled = obj.statoConnessione;
                     verificaPaginaCorrenteToolStripMenuItem.Enabled = obj.statoConnessione;
                     // Verifying all pages needs the unit stopped, while verifying the current page

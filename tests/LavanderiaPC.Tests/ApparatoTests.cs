@@ -111,6 +111,8 @@ namespace LavanderiaPC.Tests
             }
             // Three wrong passwords leave the login open, for the user to try again or cancel.
             Assert.Contains("LOGIN ANNULLATO", uscita);
+            // Read-only access connects, with no upload.
+            Assert.Contains("SOLA LETTURA True False", uscita);
         }
 
         [Fact]
@@ -387,6 +389,9 @@ namespace LavanderiaPC.Tests
             Console.WriteLine("ATTESO PASSWORD " + StringheLocalizzate.Instance.SL_PasswordErrata.Text);
             collegaInternet(form1, "apparato_EWL.txt", "9999");
             Console.WriteLine("RIFIUTATO PASSWORD " + obj.statoConnessione);
+
+            collegaInternet(form1, "apparato_EWL.txt", null);
+            Console.WriteLine("SOLA LETTURA " + obj.statoConnessione + " " + FormDiProva.Campo<ToolStripMenuItem>(form1, "uploadPaginaCorrenteToolStripMenuItem1").Enabled);
         }
 
         private static void scenarioTutteLePagine(Form1 form1)
@@ -472,7 +477,7 @@ namespace LavanderiaPC.Tests
                 }
                 return false;
             }, 1);
-            Timer login = rispondiLogin(password, password == "1234" ? 1 : 4);
+            Timer login = rispondiLogin(password, (password == "1234" || password == null) ? 1 : 4);
             FormDiProva.Clicca(form1, "Internet_TSB");
             // A refused device never opens the login.
             selezione.Stop();
@@ -482,8 +487,8 @@ namespace LavanderiaPC.Tests
         }
 
         /// <summary>
-        /// Logs in with password; a login still open after volte - 1 wrong ones is left with
-        /// Annulla.
+        /// Logs in with password, read-only when it is null; a login still open after volte - 1
+        /// wrong ones is left with Annulla.
         /// </summary>
         internal static Timer rispondiLogin(string password, int volte)
         {
@@ -496,7 +501,7 @@ namespace LavanderiaPC.Tests
                     if (annulla)
                         Console.WriteLine("LOGIN ANNULLATO");
                     FormDiProva.Controlli<TextBox>(form).First(t => t.Name == "Login_Password_TB").Text = password;
-                    FormDiProva.Controlli<Button>(form).First(b => b.Name == (annulla ? "Login_Annulla_B" : "Login_Ok_B")).PerformClick();
+                    FormDiProva.Controlli<Button>(form).First(b => b.Name == (password == null ? "Login_SolaLettura_B" : annulla ? "Login_Annulla_B" : "Login_Ok_B")).PerformClick();
                     return true;
                 }
                 return false;
