@@ -629,20 +629,20 @@ namespace LavanderiaPC
 				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, dosResin, false, false);
 				// The number format must be set on the same cell before letConv is advanced by the
 				// Value2 assignment on the next line.
-				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0,0";
+				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.0";
 				worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round(kgProdottoChimico, 1);
 				somma_consumiProdottiChimici += kgProdottoChimico;
 			}
 			
-			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0,00";
+			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.00";
 			worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round(totaleCosto, 2);
 
-			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0,00";
+			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.00";
 			// Cost per wash is 0 when no wash was counted, avoiding a division by zero; for
 			// example a cost of 12.50 over 5 washes gives 2.50.
 			worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round((totaleLavaggi > 0 ? totaleCosto  / totaleLavaggi : 0), 2);
 
-			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0,00";
+			worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.00";
 			// Cost per capacity unit falls back to 0 when the potential is 0, which happens when
 			// there are no quarters or the capacity is zero.
 			worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round((potenzialeQuartiDiLavaggio > 0 ? totaleCosto / potenzialeQuartiDiLavaggio : 0), 2);
@@ -678,7 +678,7 @@ namespace LavanderiaPC
 					dosResin += obj.Statistiche_Lavaggi_DurataFunzionamentoPompa_Lavatrice_Programma_Pompa[iLavatrici, programma, j];
 				}
 				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, dosResin, false, true);
-				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0,0";
+				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.0";
 				worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round(kgProdottoChimico, 1);
 				somma_consumiProdottiChimici += kgProdottoChimico;
 			}
