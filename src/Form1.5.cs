@@ -445,8 +445,8 @@ namespace LavanderiaPC
                         break;
 
                     default:
-                        valori[1] = Programmi_Caratteristica1_UD.Value.ToString();
-                        valori[2] = Programmi_Caratteristica2_UD.Value.ToString();
+                        valori[1] = Configurazione_Caratteristica1_NUD.Value.ToString();
+                        valori[2] = Configurazione_Caratteristica2_NUD.Value.ToString();
                         break;
                 }
                 // Fields 0 and 3 are passed through untouched. Only the characteristics edited in
