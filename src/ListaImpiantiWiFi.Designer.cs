@@ -241,6 +241,11 @@ namespace LavanderiaPC
 
         private void B_Salva_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(this.filenameImpiantiWiFi))
+            {
+                B_SalvaConNome_Click(sender, e);
+                return;
+            }
             WriteFileImpiantiWiFi(this.filenameImpiantiWiFi);
         }
 
@@ -285,7 +290,7 @@ namespace LavanderiaPC
 
         private void dataGridView1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (dataGridView1.CurrentCell.ColumnIndex == 0)
+            if (dataGridView1.CurrentCell != null && dataGridView1.CurrentCell.ColumnIndex == 0)
             {
                 testIfIsNumeric(sender, e, errorProvider1);
             }
