@@ -301,8 +301,21 @@ namespace LavanderiaPC
                 Guid service = BTServices.Instance.GetServiceValue(lvServices.Items[indexServizi].Text);
 
                 btc = new BluetoothClient();
-                btc.Connect(btAddress, service);
-                NetworkStream networkStream = btc.GetStream();
+                NetworkStream networkStream;
+                try {
+                    btc.Connect(btAddress, service);
+                    networkStream = btc.GetStream();
+                } catch (SocketException) {
+                    btc.Close();
+                    Cursor.Current = Cursors.Default;
+                    MessageBox.Show(StringheLocalizzate.Instance.SL_RichiestaFallita.Text,
+                        StringheLocalizzate.Instance.SL_Errore.Text,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    connettiToolStripMenuItem.Enabled = true;
+                    indietroToolStripMenuItem.Enabled = true;
+                    azioniToolStripMenuItem.Enabled = true;
+                    return;
+                }
 
                 // Reads on the stream give up after 2.5 seconds instead of blocking indefinitely
                 // on a silent controller.
@@ -323,6 +336,8 @@ namespace LavanderiaPC
                 // Waits five seconds after connecting before the first Modbus read of the device
                 // type.
                 System.Threading.Thread.Sleep(5000);
+                if (LavanderiaPC.ObjectModel.StreamBluetooth.bdi == null)
+                    LavanderiaPC.ObjectModel.StreamBluetooth.bdi = Array.Find(bdi, d => d.DeviceAddress == btAddress);
                 LavanderiaPC.ObjectModel.StreamBluetooth.bdi.Refresh();
                 Cursor.Current = Cursors.Default;
                 // A failed read of the device type is reported with the same wrong-device message
