@@ -237,19 +237,25 @@ namespace LavanderiaPC
             this.numeroLavatrici = -1;
             this.numeroPompe = -1;
             Stream sin = new FileStream(ModificaNLavatriciPompe_NomeFileIn_TB.Text, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
-            if (sin != null)
+            try
             {
-                if (form1.checkFileAqm(sin, ModificaNLavatriciPompe_NomeFileIn_TB.Text, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe))
+                if (sin != null)
                 {
-                    // The three reads must stay in this order: the first register is skipped, then
-                    // washers, then pumps.
-                    ObjectValue.readRegister(sin);	// Configurazione_QuantitàLavatrici + Configurazione_QuantitàPompe.
-                    numeroLavatrici = (int)ObjectValue.readRegister(sin);
-                    numeroPompe = (int)ObjectValue.readRegister(sin);
+                    if (form1.checkFileAqm(sin, ModificaNLavatriciPompe_NomeFileIn_TB.Text, obj.Configurazione_QuantitàLavatrici, obj.Configurazione_QuantitàPompe))
+                    {
+                        // The three reads must stay in this order: the first register is skipped, then
+                        // washers, then pumps.
+                        ObjectValue.readRegister(sin);	// Configurazione_QuantitàLavatrici + Configurazione_QuantitàPompe.
+                        numeroLavatrici = (int)ObjectValue.readRegister(sin);
+                        numeroPompe = (int)ObjectValue.readRegister(sin);
 
-                    sin.Close();
-                    success = true;
+                        success = true;
+                    }
                 }
+            }
+            finally
+            {
+                sin.Close();
             }
 
             return success;
@@ -271,6 +277,15 @@ namespace LavanderiaPC
                     ModificaNLavatriciPompe_NumeroLavatriciIn_TB.Text = this.numeroLavatrici.ToString();
                     ModificaNLavatriciPompe_NumeroPompeIn_TB.Text = this.numeroPompe.ToString();
                     ModificaNLavatriciPompe_SfogliaOut_B.Enabled = true;
+                }
+                else
+                {
+                    ModificaNLavatriciPompe_NumeroLavatriciIn_TB.Text = "";
+                    ModificaNLavatriciPompe_NumeroPompeIn_TB.Text = "";
+                    ModificaNLavatriciPompe_SfogliaOut_B.Enabled = false;
+                    ModificaNLavatriciPompe_NumeroLavatriciOut_NUD.Enabled = false;
+                    ModificaNLavatriciPompe_NumeroPompeOut_NUD.Enabled = false;
+                    ModificaNLavatriciPompe_Ok_B.Enabled = false;
                 }
             }
         }
