@@ -126,7 +126,10 @@ namespace LavanderiaPC
         // Salvataggio della lista dei prodotti chimici con lo stesso nome del file aperto originariamente
         private void B_Salva_Click(object sender, EventArgs e)
         {
-            WriteFileProdottiChimici(filenameProdottiChimici);
+            if (filenameProdottiChimici.Length > 0)
+                WriteFileProdottiChimici(filenameProdottiChimici);
+            else
+                B_SalvaConNome_Click(sender, e);
         }
 
         // Salvataggio della lista dei prodotti chimici con un nuovo nome
@@ -186,7 +189,7 @@ namespace LavanderiaPC
                         // The producer is not read from the device, so it is left empty.
                         String[] newElement = new String[] { 
 							Pompa_nome, Pompa_Descrizione, "", 
-                            Pompa_Densità.ToString(), Pompa_Concentrazione.ToString(), Pompa_Costo.ToString("F2")
+                            Pompa_Densità.ToString(), Pompa_Concentrazione.ToString(), Pompa_Costo.ToString(Pompa_Costo >= 10 ? "F1" : "F2")
 						};
                         dataGridView1.Rows.Add(newElement);
                     }
@@ -226,7 +229,7 @@ namespace LavanderiaPC
         // -----------------
         private void dataGridView1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (dataGridView1.CurrentCell.ColumnIndex == 0) // Se la cella contiene il nome del prodotto
+            if (dataGridView1.CurrentCell != null && dataGridView1.CurrentCell.ColumnIndex == 0) // Se la cella contiene il nome del prodotto
             {
                 testIfIsNumeric(sender, e, errorProvider1);
             }
@@ -326,9 +329,9 @@ namespace LavanderiaPC
         }
 
         /// <summary>
-        /// Every line must split on ';' into exactly six fields, so a ';' typed inside a
-        /// description makes the whole file be rejected. An empty file passes this check and loads
-        /// as an empty list.
+        /// Every line must split on ';' into exactly six fields, else the whole file is rejected;
+        /// the writer therefore turns a ';' typed in a field into ','. An empty file passes this
+        /// check and loads as an empty list.
         /// </summary>
         bool checkFileProdottiChimici(string nomeFile)
         {
@@ -429,15 +432,15 @@ namespace LavanderiaPC
                 // Controlla se il prodotto chimico ha un nome
                 if (cell.Value != null && cell.Value.ToString().Length > 0)
                 {
-                    String strTemp = delocalizzazioneNomeProdottoChimico(cell.Value.ToString()) + ";";
+                    String strTemp = delocalizzazioneNomeProdottoChimico(cell.Value.ToString()).Replace(";", ",") + ";";
 
                     for (int c = 1; c < dataGridView1.Columns.Count; c++)
                     {
                         // Trailing spaces are trimmed from the other fields, but the name is
-                        // written as it is. Fields are joined with ';' and there is no trailing
-                        // separator, giving six fields per line as checkFileProdottiChimici
-                        // requires.
-                        strTemp += ((row.Cells[c].Value != null) ? row.Cells[c].Value.ToString().TrimEnd() : "");
+                        // written as it is. A ';' in any field is written as ','; fields are
+                        // joined with ';' and there is no trailing separator, giving six fields
+                        // per line as checkFileProdottiChimici requires.
+                        strTemp += ((row.Cells[c].Value != null) ? row.Cells[c].Value.ToString().TrimEnd().Replace(";", ",") : "");
                         if (c < dataGridView1.Columns.Count - 1)
                             strTemp += ";";
                     }

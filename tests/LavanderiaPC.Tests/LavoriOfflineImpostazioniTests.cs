@@ -209,8 +209,8 @@ namespace LavanderiaPC.Tests
         {
             string uscita = Esegui<LavoriOfflineImpostazioniTests>(EW, SP, nameof(rubrica));
             Contiene(uscita, "MESSAGGIO " + StringheLocalizzate.Instance.SL_ProdottoChimicoNonCancellabile.Text);
-            Contiene(uscita, "pompa: Detersivo X ACME Alcalino forte 2.45 1150 30");
-            Contiene(uscita, "progetto: Alcalino forte 2.45 1150 30");
+            Contiene(uscita, "pompa: Detersivo X ACME Alcalino, forte 2.45 1150 30");
+            Contiene(uscita, "progetto: Alcalino, forte 2.45 1150 30");
         }
 
         private static void rubrica(Form1 form1)
@@ -229,7 +229,8 @@ namespace LavanderiaPC.Tests
                 Campo<Button>(form, "B_AggiungiElemento").PerformClick();
                 DataGridViewRow riga = righe.Rows[righe.Rows.Count - (righe.AllowUserToAddRows ? 2 : 1)];
                 riga.Cells[0].Value = "Detersivo X";
-                riga.Cells[1].Value = "Alcalino forte";
+                // A ';' typed is saved as ',', the file's separator.
+                riga.Cells[1].Value = "Alcalino; forte";
                 riga.Cells[2].Value = "ACME";
                 riga.Cells[3].Value = "1150";
                 riga.Cells[4].Value = "30";
