@@ -84,6 +84,7 @@ namespace LavanderiaPC
 
                 this.portataPompa_TB = portataPompa_TB_par;
                 this.portataPompa_UD = portataPompa_UD_par;
+                this.PortataPompa_UD.Value = portataPompa_UD_par.Value;
             }
             else
             {
