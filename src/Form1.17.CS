@@ -55,7 +55,7 @@ namespace LavanderiaPC
                     }
                     kgProdotto += durataFunzionamentoPompa2KgoLitriProdottoChimico(i, quantità, false, false);
                 }
-                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0,0";
+                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0.0";
                 worksheet.get_Range(ch++ + "" + riga, m).Value2 = Math.Round(kgProdotto, 1);
             }
             ch = 'C';
@@ -73,7 +73,7 @@ namespace LavanderiaPC
                     }
                     litriProdotto += durataFunzionamentoPompa2KgoLitriProdottoChimico(i, quantità, false, true);
                 }
-                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0,0";
+                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0.0";
                 worksheet.get_Range(ch++ + "" + riga, m).Value2 = Math.Round(litriProdotto, 1);
             }
             riga++;
@@ -81,7 +81,7 @@ namespace LavanderiaPC
             worksheet.get_Range("A" + riga, m).Value2 = StringheLocalizzate.Instance.SL_Prod.Text;
             for (int i = 0; i < ObjectValue.QuantitàMaxPompe(); i++)
             {
-                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0,00";
+                worksheet.get_Range(ch + "" + riga, m).NumberFormat = "0.00";
                 worksheet.get_Range(ch++ + "" + riga, m).Value2 = Math.Round(getCostoProdottoChimico(i), 2);
             }
             riga++;
@@ -119,7 +119,7 @@ namespace LavanderiaPC
                     litriKgProdotto += durataFunzionamentoPompa2KgoLitriProdottoChimico(i, quantità, false, false);
                 }
                 double res=Math.Round(litriKgProdotto * getCostoProdottoChimico(i), 2);
-                worksheet.get_Range(ch + "" + riga, m).NumberFormat =decimali ? "0,00" : "0,0";
+                worksheet.get_Range(ch + "" + riga, m).NumberFormat =decimali ? "0.00" : "0.0";
                 worksheet.get_Range(ch++ + "" + riga, m).Value2 = Math.Round(res, decimali ? 2 : 1);
             }
             int totaleLavaggi = 0;
