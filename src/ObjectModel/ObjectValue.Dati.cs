@@ -177,7 +177,7 @@ namespace LavanderiaPC.ObjectModel
         public string Impostazioni_Lavatrice4_Impostazioni_SegnaleDiScarico { get { return General.Instance.naNcToString((General.naNc)getRegistro(Pagina.Impostazioni, 3, Campi.Impostazioni.SegnaleDiScarico)); } set { setRegistro(Pagina.Impostazioni, 3, Campi.Impostazioni.SegnaleDiScarico, (ushort)General.Instance.getNaNc(value)); } }
         public ushort Impostazioni_Lavatrice4_Impostazioni_FiltroSegnaliIngresso { get { return getRegistro(Pagina.Impostazioni, 3, Campi.Impostazioni.FiltroSegnaliIngresso); } set { setRegistro(Pagina.Impostazioni, 3, Campi.Impostazioni.FiltroSegnaliIngresso, value); } }
 
-        // L'avvio a tempo senza segnali è lo start standard (Form1.7.cs: segnale a 0 = standard).
+        // L'avvio a tempo senza segnali è lo start standard (Form1.Impostazioni_FlussaggioAutoStart.cs: segnale a 0 = standard).
         private string getAutostartTipo(int lavatrice)
         {
             General.tempoCombinazione tipo = (General.tempoCombinazione)getRegistro(Pagina.Impostazioni, lavatrice, Campi.Impostazioni.AutostartTipo);
