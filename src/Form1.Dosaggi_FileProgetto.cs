@@ -376,7 +376,7 @@ namespace LavanderiaPC {
                 return (0);
         }
 
-        void dataGridView2_SortCompare(
+        void Statistiche_dataGridView_SortCompare(
             object sender,
             DataGridViewSortCompareEventArgs e)
         {

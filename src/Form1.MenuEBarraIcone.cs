@@ -133,8 +133,8 @@ namespace LavanderiaPC
                     // Incollamento programma su programma singolo
                     if (obj.CopiaProgramma == 0) {
 
-                        DataGridView dirgvPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, OggettiDaCopiare.Programma.programma);
-                        DataGridView dirgvDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, CellaSelezionata.programma);
+                        DataGridView dataGridViewPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, OggettiDaCopiare.Programma.programma);
+                        DataGridView dataGridViewDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, CellaSelezionata.programma);
 
                         // Each program grid is copied as a fixed 15 rows by 7 columns; a grid with
                         // fewer rows or columns would throw here.
@@ -142,8 +142,8 @@ namespace LavanderiaPC
                             for (int colonne = 0; colonne < 7; ++colonne) {
                                 // Tag is copied before Value so that any handler reacting to the
                                 // value change already finds the tooltip data of the source cell.
-                                dirgvDestinazione.Rows[righe].Cells[colonne].Tag = dirgvPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
-                                dirgvDestinazione.Rows[righe].Cells[colonne].Value = dirgvPartenza.Rows[righe].Cells[colonne].Value;
+                                dataGridViewDestinazione.Rows[righe].Cells[colonne].Tag = dataGridViewPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
+                                dataGridViewDestinazione.Rows[righe].Cells[colonne].Value = dataGridViewPartenza.Rows[righe].Cells[colonne].Value;
                             }
                         }
 
@@ -191,13 +191,13 @@ namespace LavanderiaPC
                         if (result == DialogResult.Yes) {
                             for (int j = 0; j < 20; ++j) {
 
-                                DataGridView dirgvPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, j);
-                                DataGridView dirgvDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, j);
+                                DataGridView dataGridViewPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, j);
+                                DataGridView dataGridViewDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, j);
 
                                 for (int righe = 0; righe < 15; ++righe) {
                                     for (int colonne = 0; colonne < 7; ++colonne) {
-                                        dirgvDestinazione.Rows[righe].Cells[colonne].Tag = dirgvPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
-                                        dirgvDestinazione.Rows[righe].Cells[colonne].Value = dirgvPartenza.Rows[righe].Cells[colonne].Value;
+                                        dataGridViewDestinazione.Rows[righe].Cells[colonne].Tag = dataGridViewPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
+                                        dataGridViewDestinazione.Rows[righe].Cells[colonne].Value = dataGridViewPartenza.Rows[righe].Cells[colonne].Value;
                                     }
                                 }
 
@@ -210,18 +210,18 @@ namespace LavanderiaPC
                     // Incollamento programma su altri programmi selezionati della lavatrice
                     else if (obj.CopiaProgramma == 2) {
 
-                        DataGridView dirgvPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, OggettiDaCopiare.Programma.programma);
+                        DataGridView dataGridViewPartenza = getProgrammaDataGridView(OggettiDaCopiare.Programma.lavatrice, OggettiDaCopiare.Programma.programma);
 
                         for (int j = 0; j < 20; ++j) {
                             // Only programs ticked in the dialog receive the copy; the source grid
                             // is fetched once outside the loop because it is the same for every
                             // target.
                             if (obj.CopiaProgramma_ProgrammiDestinatari[j]) {
-                                DataGridView dirgvDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, j);
+                                DataGridView dataGridViewDestinazione = getProgrammaDataGridView(CellaSelezionata.lavatrice, j);
                                 for (int righe = 0; righe < 15; ++righe) {
                                     for (int colonne = 0; colonne < 7; ++colonne) {
-                                        dirgvDestinazione.Rows[righe].Cells[colonne].Tag = dirgvPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
-                                        dirgvDestinazione.Rows[righe].Cells[colonne].Value = dirgvPartenza.Rows[righe].Cells[colonne].Value;
+                                        dataGridViewDestinazione.Rows[righe].Cells[colonne].Tag = dataGridViewPartenza.Rows[righe].Cells[colonne].Tag;           // Per ToolTipText
+                                        dataGridViewDestinazione.Rows[righe].Cells[colonne].Value = dataGridViewPartenza.Rows[righe].Cells[colonne].Value;
                                     }
                                 }
 

@@ -223,7 +223,7 @@ namespace LavanderiaPC
 			this.Statistiche_Lavatrice1_Lavaggi_dataGridView.Name = "Statistiche_Lavatrice1_Lavaggi_dataGridView";
 			this.Statistiche_Lavatrice1_Lavaggi_dataGridView.ReadOnly = true;
 			this.Statistiche_Lavatrice1_Lavaggi_dataGridView.RowHeadersVisible = false;
-			this.Statistiche_Lavatrice1_Lavaggi_dataGridView.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.dataGridView2_SortCompare);
+			this.Statistiche_Lavatrice1_Lavaggi_dataGridView.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.Statistiche_dataGridView_SortCompare);
 			componentResourceManager.ApplyResources(this.Statistiche_Lavatrice1_Lavaggi_Programma_DGVTBC, "Statistiche_Lavatrice1_Lavaggi_Programma_DGVTBC");
 			this.Statistiche_Lavatrice1_Lavaggi_Programma_DGVTBC.Name = "Statistiche_Lavatrice1_Lavaggi_Programma_DGVTBC";
 			this.Statistiche_Lavatrice1_Lavaggi_Programma_DGVTBC.ReadOnly = true;

@@ -617,16 +617,16 @@ namespace LavanderiaPC
 			double somma_consumiProdottiChimici = 0;
 			for (int j = 0; j < ObjectValue.QuantitàMaxPompe(); j++)
 			{
-				ulong dosResin = 0;
+				ulong durataFunzionamentoPompa = 0;
 				for (int iLavatrici = startLavatrice; iLavatrici <= endLavatrice; iLavatrici++)
 				{
 					// Pump running time is summed over the washer range before conversion, so the
 					// conversion is applied to the total rather than to each washer.
-					dosResin += obj.Statistiche_Lavaggi_DurataFunzionamentoPompa_Lavatrice_Programma_Pompa[iLavatrici, programma, j];
+					durataFunzionamentoPompa += obj.Statistiche_Lavaggi_DurataFunzionamentoPompa_Lavatrice_Programma_Pompa[iLavatrici, programma, j];
 				}
 				// The last argument selects the unit: false here yields the value for the Kg row,
 				// true in the litres report yields the value for the litres row.
-				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, dosResin, false, false);
+				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, durataFunzionamentoPompa, false, false);
 				// The number format must be set on the same cell before letConv is advanced by the
 				// Value2 assignment on the next line.
 				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.0";
@@ -672,12 +672,12 @@ namespace LavanderiaPC
 			double somma_consumiProdottiChimici = 0;
 			for (int j = 0; j < ObjectValue.QuantitàMaxPompe(); j++)
 			{
-				ulong dosResin = 0;
+				ulong durataFunzionamentoPompa = 0;
 				for (int iLavatrici = startLavatrice; iLavatrici <= endLavatrice; iLavatrici++)
 				{
-					dosResin += obj.Statistiche_Lavaggi_DurataFunzionamentoPompa_Lavatrice_Programma_Pompa[iLavatrici, programma, j];
+					durataFunzionamentoPompa += obj.Statistiche_Lavaggi_DurataFunzionamentoPompa_Lavatrice_Programma_Pompa[iLavatrici, programma, j];
 				}
-				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, dosResin, false, true);
+				double kgProdottoChimico = durataFunzionamentoPompa2KgoLitriProdottoChimico(j, durataFunzionamentoPompa, false, true);
 				worksheet.Range[((letConv) + indexRow)].NumberFormat = "0.0";
 				worksheet.Range[((letConv++) + indexRow)].Value2 = Math.Round(kgProdottoChimico, 1);
 				somma_consumiProdottiChimici += kgProdottoChimico;

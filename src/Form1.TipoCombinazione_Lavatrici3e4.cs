@@ -251,17 +251,17 @@ namespace LavanderiaPC {
 
         private void Impostazioni_Lavatrice_AutoStart_TipoCombinazione_B_Click(int lavatrice) {
 
-            bool[,,] ABLavatrecelleprogrammi=new bool[ObjectModel.ObjectValue.QuantitàMaxLavatrici(),20,5];
+            bool[,,] celleCombinazione;
 
             setModificato(null,ProprietàTabPage.OrigineDati.ImmissioneManuale);
 
-            ABLavatrecelleprogrammi=obj.Impostazioni_Autostart_CombinazioneProgramma_Lavatrice_Programma_Cella;
+            celleCombinazione=obj.Impostazioni_Autostart_CombinazioneProgramma_Lavatrice_Programma_Cella;
             for(int i=0;i<20;i++) {
                 for(int j=0;j<5;j++) {
-                    ABLavatrecelleprogrammi[lavatrice,i,j]=false;
+                    celleCombinazione[lavatrice,i,j]=false;
                 }
             }
-            obj.Impostazioni_Autostart_CombinazioneProgramma_Lavatrice_Programma_Cella=ABLavatrecelleprogrammi;
+            obj.Impostazioni_Autostart_CombinazioneProgramma_Lavatrice_Programma_Cella=celleCombinazione;
             scriveImpostazioni_Lavatrice_dataGridView(lavatrice);
 
         }

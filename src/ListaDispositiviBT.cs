@@ -42,7 +42,7 @@ namespace LavanderiaPC
         {
         }
 
-        private void MainForm_Load(object sender, System.EventArgs e)
+        private void ListaDispositiviBT_Load(object sender, System.EventArgs e)
         {
             ricercaDispositivi();
         }
@@ -235,7 +235,7 @@ namespace LavanderiaPC
         	this.Controls.Add(this.lvDevices);
         	this.MaximizeBox = false;
         	this.Name = "ListaDispositiviBT";
-        	this.Load += new System.EventHandler(this.MainForm_Load);
+        	this.Load += new System.EventHandler(this.ListaDispositiviBT_Load);
         	this.ResumeLayout(false);
         }
 

@@ -283,7 +283,7 @@ namespace LavanderiaPC
 
         #region Elaborazione del datagridview
 
-        private void testIfIsNumeric(object sender, KeyPressEventArgs e, ErrorProvider errP)
+        private void cancellaErrore(object sender, KeyPressEventArgs e, ErrorProvider errP)
         {
             errP.Clear();
         }
@@ -292,7 +292,7 @@ namespace LavanderiaPC
         {
             if (dataGridView1.CurrentCell != null && dataGridView1.CurrentCell.ColumnIndex == 0)
             {
-                testIfIsNumeric(sender, e, errorProvider1);
+                cancellaErrore(sender, e, errorProvider1);
             }
         }
 

@@ -220,7 +220,7 @@ namespace LavanderiaPC
             Close();
         }
 
-        private void testIfIsNumeric(object sender, KeyPressEventArgs e, ErrorProvider errP)
+        private void cancellaErrore(object sender, KeyPressEventArgs e, ErrorProvider errP)
         {
             errP.Clear();
         }
@@ -231,7 +231,7 @@ namespace LavanderiaPC
         {
             if (dataGridView1.CurrentCell != null && dataGridView1.CurrentCell.ColumnIndex == 0) // Se la cella contiene il nome del prodotto
             {
-                testIfIsNumeric(sender, e, errorProvider1);
+                cancellaErrore(sender, e, errorProvider1);
             }
         }
 

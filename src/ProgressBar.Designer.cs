@@ -117,33 +117,33 @@ namespace LavanderiaPC
 
         private void progressBar_T_Tick(object sender, System.EventArgs e)
         {
-            double data = 0;
+            double percentuale = 0;
 
             if (this.quantitàStep > 0)
             {
                 if(this.flagRiconnessione)
-                    data = System.Math.Round((double)this.obj.stepRiconnessione / (double)this.quantitàStep * 100, 2);
+                    percentuale = System.Math.Round((double)this.obj.stepRiconnessione / (double)this.quantitàStep * 100, 2);
                 else
-                    data = System.Math.Round((double)this.obj.step / (double)this.quantitàStep * 100, 2);
+                    percentuale = System.Math.Round((double)this.obj.step / (double)this.quantitàStep * 100, 2);
             }
             else
-                data = 100;
+                percentuale = 100;
 
-            if (data > 100)
-                data = 100;
+            if (percentuale > 100)
+                percentuale = 100;
 
-            this.progressBar1.Value = (int)System.Math.Round(data);
+            this.progressBar1.Value = (int)System.Math.Round(percentuale);
 
             if (this.flagRiconnessione)
-                this.Text = this.text + " " + data.ToString("F1") + "%" + (Form1.OggettiProgressBarRiconnessione.titoloProgressBar.Length > 0 ? " (" + Form1.OggettiProgressBarRiconnessione.titoloProgressBar + ")" : "");
+                this.Text = this.text + " " + percentuale.ToString("F1") + "%" + (Form1.OggettiProgressBarRiconnessione.titoloProgressBar.Length > 0 ? " (" + Form1.OggettiProgressBarRiconnessione.titoloProgressBar + ")" : "");
             else
-                this.Text = this.text + " " + data.ToString("F1") + "%" + (Form1.OggettiProgressBar.titoloProgressBar.Length > 0 ? " (" + Form1.OggettiProgressBar.titoloProgressBar + ")" : "");
+                this.Text = this.text + " " + percentuale.ToString("F1") + "%" + (Form1.OggettiProgressBar.titoloProgressBar.Length > 0 ? " (" + Form1.OggettiProgressBar.titoloProgressBar + ")" : "");
             
             this.Refresh();
 
             // Under Mono a message box shown by the UI thread disables this window too, and a
             // disabled form does not close: it is enabled again to close.
-            if (data >= 99.99 || 
+            if (percentuale >= 99.99 || 
                 (this.backgroundWorker != null && this.backgroundWorker.CancellationPending))
             {
                 this.Enabled = true;

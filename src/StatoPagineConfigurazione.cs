@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using LavanderiaPC.ObjectModel;
-using ObjectValue2 = LavanderiaPC.ObjectModel.ObjectValue;
 
 namespace LavanderiaPC
 {
@@ -257,14 +256,14 @@ namespace LavanderiaPC
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_Si_B_Click(object sender, EventArgs e)
         {
             //Utente desideri andare avanti; Verrà fatto l'upload e poi anche il salvataggio delle pagine "piene"
-            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAvviata_FareUpload;
+            obj.StatoPagine = ObjectValue.StatoPaginePersonalizzate.OperazioneAvviata_FareUpload;
             Close();
         }
 
         private void StatoPagineConfigurazione_SelezioneAzioneDesiderata_No_B_Click(object sender, EventArgs e)
         {
             //Utente non desidera andare avanti
-            obj.StatoPagine = ObjectValue2.StatoPaginePersonalizzate.OperazioneAnnullata;
+            obj.StatoPagine = ObjectValue.StatoPaginePersonalizzate.OperazioneAnnullata;
             Close();
         }
 
