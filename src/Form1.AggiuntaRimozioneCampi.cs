@@ -139,10 +139,10 @@ namespace LavanderiaPC
         public double getCapacitàLavatrice(int numeroLavatrice) {
             double capacità=0.0;
             switch (numeroLavatrice) {
-                case 0: capacità= (double)obj.Lavatrice1_Capacità;break;
-                case 1: capacità = (double)obj.Lavatrice2_Capacità; break;
-                case 2: capacità = (double)obj.Lavatrice3_Capacità; break;
-                case 3: capacità = (double)obj.Lavatrice4_Capacità; break;
+                case 0: capacità= obj.Lavatrice1_Capacità;break;
+                case 1: capacità = obj.Lavatrice2_Capacità; break;
+                case 2: capacità = obj.Lavatrice3_Capacità; break;
+                case 3: capacità = obj.Lavatrice4_Capacità; break;
             }
             return capacità;
             

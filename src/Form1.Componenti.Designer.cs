@@ -9,7 +9,6 @@ using Microsoft.Office.Interop.Excel;
 using System.Net.Sockets;
 using LavanderiaPC.Properties;
 using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
 
 namespace LavanderiaPC
 {

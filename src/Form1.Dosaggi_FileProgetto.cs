@@ -53,8 +53,8 @@ namespace LavanderiaPC {
                     // A count of -1 means "read it from the file". A count given by the caller
                     // skips that register, so the read position depends on which counts were
                     // passed.
-                    UInt32 qtaLavatrici2 = (UInt32)((qtaLavatrici != -1) ? (UInt32)qtaLavatrici : ObjectValue.readRegister(myStream));
-                    UInt32 qtaPompe2 = (UInt32)((qtaPompe != -1) ? (UInt32)qtaPompe : ObjectValue.readRegister(myStream));
+                    UInt32 qtaLavatrici2 = (qtaLavatrici != -1) ? (UInt32)qtaLavatrici : ObjectValue.readRegister(myStream);
+                    UInt32 qtaPompe2 = (qtaPompe != -1) ? (UInt32)qtaPompe : ObjectValue.readRegister(myStream);
                     if ((qtaLavatrici2 != obj.Configurazione_QuantitàLavatrici)
                         || (qtaPompe2 != obj.Configurazione_QuantitàPompe))
                     {
@@ -245,7 +245,7 @@ namespace LavanderiaPC {
         private Bitmap tag2Image(
             String tag)
         {
-            String[] str = tag.ToString( ).Split(';');
+            String[] str = tag.Split(';');
             // numero icona
             int numIcona = Convert.ToInt16(str[0]);
             // abilitazioni lavatrice

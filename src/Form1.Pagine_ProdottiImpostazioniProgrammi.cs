@@ -401,7 +401,7 @@ namespace LavanderiaPC
         private void calibrazioneOut_Click(object sender, System.EventArgs e)
         {
             // gestiamo i progress bar
-            tabOut_Click(sender, e, Calibrazione_TP, 0, -1, false, false, null, null, null, (int)obj.Configurazione_QuantitàPompe * 6); // ho modificato il 22/05/2015 (aggiungendo gli "* 6")
+            tabOut_Click(sender, e, Calibrazione_TP, 0, -1, false, false, null, null, null, obj.Configurazione_QuantitàPompe * 6); // ho modificato il 22/05/2015 (aggiungendo gli "* 6")
         }
 
         // gestione dei dati prima della lettura
@@ -460,7 +460,7 @@ namespace LavanderiaPC
                         // For the first block only, when the relay mode in the combo text maps to
                         // 0, the tab control is enabled for the tab-out and its previous state is
                         // kept in enabled.
-                        if (lavatrice == 0 && programma == 0 && (ushort)General.Instance.getRelèProgramma(Programmi_Modalità_CB.Text) == (ushort)0) // verifichiamo se si tratta del primo download dei dati e se è una versione FL (che non supporta le "marmitte"), verifica introdotta il 12/12/2016
+                        if (lavatrice == 0 && programma == 0 && (ushort)General.Instance.getRelèProgramma(Programmi_Modalità_CB.Text) == 0) // verifichiamo se si tratta del primo download dei dati e se è una versione FL (che non supporta le "marmitte"), verifica introdotta il 12/12/2016
                         {
                             enabled = Programmi_Lavatrici_TC.Enabled;
                             Programmi_Lavatrici_TC.Enabled = true;
@@ -472,7 +472,7 @@ namespace LavanderiaPC
                         // The restore checks the stored mode, not the combo text. The previous
                         // enabled state is put back only if the stored mode still maps to 0 after
                         // the first block has been handled.
-                        if (lavatrice == 0 && programma == 0 && (ushort)General.Instance.getRelèProgramma(obj.Programmi_Modalità) == (ushort)0) // modificato il 18/12/2017, in precedenza tenevo conto del campo di testo (ora tengo conto di quello salvato, per capire se c'è stato un cambiamento)
+                        if (lavatrice == 0 && programma == 0 && (ushort)General.Instance.getRelèProgramma(obj.Programmi_Modalità) == 0) // modificato il 18/12/2017, in precedenza tenevo conto del campo di testo (ora tengo conto di quello salvato, per capire se c'è stato un cambiamento)
                             Programmi_Lavatrici_TC.Enabled = enabled;
                     }
         }
@@ -488,7 +488,7 @@ namespace LavanderiaPC
         {
             // The machine index is set before the sub-tab is selected, because handlers reached
             // from that selection read CellaSelezionata.
-            CellaSelezionata.lavatrice = (int)0;
+            CellaSelezionata.lavatrice = 0;
             Programmi_Lavatrice1_Programmi_TC.SelectedTab.Select();
             gestioneBloccoWater(obj.Impostazioni_Lavatrice1_Flussaggio_Funzionamento); // modificato il 25/11/2015
         }
@@ -497,7 +497,7 @@ namespace LavanderiaPC
         {
             // The index is stored before the enabled check, so it keeps this machine's value even
             // when the user is sent back to machine 1.
-            CellaSelezionata.lavatrice = (int)1;
+            CellaSelezionata.lavatrice = 1;
             if (Programmi_Lavatrice2_TP.Enabled == false)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 2));
@@ -513,7 +513,7 @@ namespace LavanderiaPC
 
         private void Programmi_Lavatrice3_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.lavatrice = (int)2;
+            CellaSelezionata.lavatrice = 2;
             if (Programmi_Lavatrice3_TP.Enabled == false)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 3));
@@ -529,7 +529,7 @@ namespace LavanderiaPC
 
         private void Programmi_Lavatrice4_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.lavatrice = (int)3;
+            CellaSelezionata.lavatrice = 3;
             if (Programmi_Lavatrice4_TP.Enabled == false)
             {
                 showInfo(string.Format(StringheLocalizzate.Instance.SL_LavatriceNonPresente.Text, 4));
@@ -557,21 +557,21 @@ namespace LavanderiaPC
 
             // -1 is passed as the programme, so the loading covers the whole machine rather than a
             // single programme.
-            downloadDipendenze(lavatrice, (int)-1); // carichiamo Lavatrici e dati per Carico e Cassetti (operazione che ha effetto su 0 1 2 3 8 9 10 11)
+            downloadDipendenze(lavatrice, -1); // carichiamo Lavatrici e dati per Carico e Cassetti (operazione che ha effetto su 0 1 2 3 8 9 10 11)
 
             // Programme names are loaded for machines 0 to 3 only; any other index loads no names.
             switch (lavatrice)
             {
-                case (int)0:
+                case 0:
                     nomiProgrammi_Lavatrice1_Click(null, null);
                     break;
-                case (int)1:
+                case 1:
                     nomiProgrammi_Lavatrice2_Click(null, null);
                     break;
-                case (int)2:
+                case 2:
                     nomiProgrammi_Lavatrice3_Click(null, null);
                     break;
-                case (int)3:
+                case 3:
                     nomiProgrammi_Lavatrice4_Click(null, null);
                     break;
             }
@@ -605,7 +605,7 @@ namespace LavanderiaPC
         {
             // The programme index has to be set before the download, because
             // downLoadBloccoProgramma takes the block from CellaSelezionata.
-            CellaSelezionata.programma = (int)0;
+            CellaSelezionata.programma = 0;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -618,7 +618,7 @@ namespace LavanderiaPC
         {
             // Programme handlers 1 to 10 follow the same order as programme 0: set the index,
             // download, then refresh the grid.
-            CellaSelezionata.programma = (int)1;
+            CellaSelezionata.programma = 1;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -627,7 +627,7 @@ namespace LavanderiaPC
 
         private void Programma2_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)2;
+            CellaSelezionata.programma = 2;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -636,7 +636,7 @@ namespace LavanderiaPC
 
         private void Programma3_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)3;
+            CellaSelezionata.programma = 3;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -644,7 +644,7 @@ namespace LavanderiaPC
         }
         private void Programma4_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)4;
+            CellaSelezionata.programma = 4;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -653,7 +653,7 @@ namespace LavanderiaPC
 
         private void Programma5_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)5;
+            CellaSelezionata.programma = 5;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -662,7 +662,7 @@ namespace LavanderiaPC
 
         private void Programma6_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)6;
+            CellaSelezionata.programma = 6;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -671,7 +671,7 @@ namespace LavanderiaPC
 
         private void Programma7_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)7;
+            CellaSelezionata.programma = 7;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -680,7 +680,7 @@ namespace LavanderiaPC
 
         private void Programma8_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)8;
+            CellaSelezionata.programma = 8;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -689,7 +689,7 @@ namespace LavanderiaPC
 
         private void Programma9_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)9;
+            CellaSelezionata.programma = 9;
 
             downLoadBloccoProgramma(sender, e);
 
@@ -698,7 +698,7 @@ namespace LavanderiaPC
 
         private void Programma10_Click(object sender, System.EventArgs e)
         {
-            CellaSelezionata.programma = (int)10;
+            CellaSelezionata.programma = 10;
 
             downLoadBloccoProgramma(sender, e);
 

@@ -13,7 +13,6 @@ using System.IO.Ports;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Media;
-using System.Collections.Generic;
  
 
  

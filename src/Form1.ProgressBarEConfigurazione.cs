@@ -343,8 +343,8 @@ namespace LavanderiaPC
                         switch ((int)Configurazione_Caratteristica2_NUD.Value)
                         {
                             case 0: valori[1] = Configurazione_Caratteristica1_NUD.Value.ToString(); break;
-                            case 1: valori[1] = ((int)Configurazione_Caratteristica1_NUD.Value | (int)128).ToString(); break;
-                            case 2: valori[1] = ((int)255).ToString(); break;
+                            case 1: valori[1] = ((int)Configurazione_Caratteristica1_NUD.Value | 128).ToString(); break;
+                            case 2: valori[1] = 255.ToString(); break;
                         }
                         break;
 
@@ -403,16 +403,16 @@ namespace LavanderiaPC
                         switch ((int)Configurazione_Caratteristica2_NUD.Value)
                         {
                             case 0: valori[1] = Configurazione_Caratteristica1_NUD.Value.ToString(); break;
-                            case 1: valori[1] = ((int)Configurazione_Caratteristica1_NUD.Value | (int)128).ToString(); break;
-                            case 2: valori[1] = ((int)255).ToString(); break;
+                            case 1: valori[1] = ((int)Configurazione_Caratteristica1_NUD.Value | 128).ToString(); break;
+                            case 2: valori[1] = 255.ToString(); break;
                         }
                         // The packed value is decoded back so the percentage control agrees with
                         // the mode. 255 shows as 100 with the minimum raised to 100. Otherwise bit
                         // 7 is masked off, so 178 gives 50, and the minimum is 30.
                         ushort t = Convert.ToUInt16(valori[1]);
-                        Configurazione_Caratteristica1_NUD.Minimum = (decimal)(t != 255 ? 30 : 100);
-                        Configurazione_Caratteristica1_NUD.Maximum = (decimal)100;
-                        decimal valoreCorretto = (decimal)(t != 255 ? (t & 0x7F) : 100);
+                        Configurazione_Caratteristica1_NUD.Minimum = t != 255 ? 30 : 100;
+                        Configurazione_Caratteristica1_NUD.Maximum = 100;
+                        decimal valoreCorretto = t != 255 ? (t & 0x7F) : 100;
                         // A value outside the new range is pulled to the nearest bound. The call
                         // to Callback_Click marks the page as manually modified, because this
                         // correction changes data the user did not type.
@@ -428,7 +428,7 @@ namespace LavanderiaPC
                         }
                         // Setting Value here fires the Caratteristica1 handler, which re-encodes
                         // the percentage with the current mode into the cell tag.
-                        Configurazione_Caratteristica1_NUD.Value = (decimal)valoreCorretto;
+                        Configurazione_Caratteristica1_NUD.Value = valoreCorretto;
                         Configurazione_Caratteristica2_TB.Text = General.Instance.tipoPompaToString((General.tipoPompa)Configurazione_Caratteristica2_NUD.Value);
                         break;
 

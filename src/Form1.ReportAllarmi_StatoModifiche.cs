@@ -253,7 +253,7 @@ namespace LavanderiaPC
             string line = null;
 
             // Calcola il numero di linee == nr. di righe della pagina
-            linesPerPage = (float)ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
+            linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
 
             // Stampa ciascuna linea delle linee da stampare
             while (count < linesPerPage && ((line = streamToPrint.ReadLine()) != null))

@@ -38,8 +38,7 @@ namespace LavanderiaPC
             }
             else
             {
-                int temp = obj.Configurazione_QuantitàLavatrici;
-                a = (short)Math.Min(temp, ObjectValue.QuantitàMaxLavatrici());
+                a = Math.Min(obj.Configurazione_QuantitàLavatrici, ObjectValue.QuantitàMaxLavatrici());
                 {from = 0; to = a - 1;}
             }
             worksheet.get_Range("A" + riga, m).Value2 = StringheLocalizzate.Instance.SL_Totale_.Text + " (Kg)";
@@ -134,11 +133,11 @@ namespace LavanderiaPC
                     quartiDilavaggio = obj.Statistiche_Lavaggi_QuartiDiLavaggio_Lavatrice_Programma[lavatrice, programma];
                     if (obj.TipoLavatrice == 0)
                     {
-                        totaleKgBiancheria += ((double)quartiDilavaggio / 4.0) * (double)(getCapacitàLavatrice(lavatrice));
+                        totaleKgBiancheria += (quartiDilavaggio / 4.0) * getCapacitàLavatrice(lavatrice);
                     }
                     else
                     {
-                        double kgBiancheria = ((double)quartiDilavaggio / 4.0) * (double)(getCapacitàLavatrice(lavatrice));
+                        double kgBiancheria = (quartiDilavaggio / 4.0) * getCapacitàLavatrice(lavatrice);
                         if (kgBiancheria>totaleKgBiancheria)
                             totaleKgBiancheria = kgBiancheria;
 

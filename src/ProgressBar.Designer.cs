@@ -122,9 +122,9 @@ namespace LavanderiaPC
             if (this.quantitàStep > 0)
             {
                 if(this.flagRiconnessione)
-                    percentuale = System.Math.Round((double)this.obj.stepRiconnessione / (double)this.quantitàStep * 100, 2);
+                    percentuale = System.Math.Round((double)this.obj.stepRiconnessione / this.quantitàStep * 100, 2);
                 else
-                    percentuale = System.Math.Round((double)this.obj.step / (double)this.quantitàStep * 100, 2);
+                    percentuale = System.Math.Round((double)this.obj.step / this.quantitàStep * 100, 2);
             }
             else
                 percentuale = 100;

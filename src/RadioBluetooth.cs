@@ -56,8 +56,7 @@ namespace LavanderiaPC
         /// </summary>
         private void ListaDispositivi_B_Click(object sender, EventArgs e)
         {
-            ListaDispositiviBT LDBT = new ListaDispositiviBT(this.form1, this.obj);
-            LDBT.ShowDialog();
+            new ListaDispositiviBT(this.form1, this.obj).ShowDialog();
         }
 
         /// <summary>

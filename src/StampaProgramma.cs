@@ -226,7 +226,7 @@ namespace LavanderiaPC
                 case LavanderiaPC.General.tipoBloccoProgrammazione.Pompa:
 
                     UInt16 indicePompa = valore1;
-                    double dosaggio = ((double)valore3 / 10.0);
+                    double dosaggio = (valore3 / 10.0);
                     UInt16 durata = 0;
                     string durataVisualizzata = StringheLocalizzate.Instance.SL_ND.Text;
 
@@ -253,7 +253,7 @@ namespace LavanderiaPC
                                                                 StringheLocalizzate.Instance.SL_DosaggioPompa.Text + " (g/Kg) " + dosaggio.ToString("F1");
 
                     dgv.Rows[riga].Cells[colonna + 7].Value = dgv.Rows[riga].Cells[colonna + 7].Value + "\n" +
-                                                                StringheLocalizzate.Instance.SL_DosaggioPompa.Text + " (s) " + durataVisualizzata.ToString();
+                                                                StringheLocalizzate.Instance.SL_DosaggioPompa.Text + " (s) " + durataVisualizzata;
 
                     dgv.Rows[riga].Cells[colonna + 7].Value = dgv.Rows[riga].Cells[colonna + 7].Value + "\n" +
                                                                 StringheLocalizzate.Instance.SL_NomeProdottoChimico.Text + " " + form1.getNomeProdottoChimico(indicePompa);
