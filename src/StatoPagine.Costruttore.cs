@@ -112,17 +112,17 @@ namespace LavanderiaPC
 
         private void StatoPagine_SelezioneAzioneDesiderata_No_B_Click(object sender, EventArgs e)
         {
-            // -1 tells the caller to stop. In every mode except PerSalvataggioOUpload this
-            // button's group is hidden and OK closes the dialog without setting StatoPagine,
-            // leaving it unchanged.
-            this.obj.StatoPagine = -1;
+            // OperazioneAnnullata tells the caller to stop. In every mode except
+            // PerSalvataggioOUpload this button's group is hidden and OK closes the dialog without
+            // setting StatoPagine, leaving it unchanged.
+            this.obj.StatoPagine = ObjectModel.ObjectValue.StatoPaginePersonalizzate.OperazioneAnnullata;
             base.Close();
         }
 
         private void StatoPagine_SelezioneAzioneDesiderata_Si_B_Click(object sender, EventArgs e)
         {
-            // 0 tells the caller to go on with the save or upload.
-            this.obj.StatoPagine = 0;
+            // OperazioneAvviata_FareUpload tells the caller to go on with the save or upload.
+            this.obj.StatoPagine = ObjectModel.ObjectValue.StatoPaginePersonalizzate.OperazioneAvviata_FareUpload;
             base.Close();
         }
 

@@ -294,24 +294,24 @@ namespace LavanderiaPC.ObjectModel
 
             switch (form1.getTipoComunicazione()) {
                 case General.tipoComunicazione.Seriale: {
-                    sleep = 0;
+                    sleep = Costanti.Sleep.TraBlocchi_Seriale;
                     break;
                 }
                 case General.tipoComunicazione.Bluetooth: {
-                    sleep = 0;
+                    sleep = Costanti.Sleep.TraBlocchi_Bluetooth;
                     break;
                 }
                 case General.tipoComunicazione.Internet: {
                     switch (form1.getTipoAccessoInternet()) {
                         case General.accessoInternet.Cablato:
                         {
-                            sleep = 30;
+                            sleep = Costanti.Sleep.TraBlocchi_Internet_Cablato;
                             break;
                         }
                         case General.accessoInternet.SIM:
                         default:
                         {
-                            sleep = 100;
+                            sleep = Costanti.Sleep.TraBlocchi_Internet_SIM;
                             break;
                         }
                     }
