@@ -25,13 +25,13 @@ namespace LavanderiaPC
         /// </summary>
         private void DL_UL_V_Ok_B_Click(object sender, EventArgs e)
         {
-            if (this.DL_UL_V_SceltaElementi_PaginaCorrente_RB.Checked)
+            if (this.DL_UL_V_SceltaElementi_TutteLePagine_RB.Checked)
             {
-                 this.obj.tipoDownloadUploadVerifica = 0;
+                 this.obj.tipoDownloadUploadVerifica = 1;
             }
             else
             {
-                 this.obj.tipoDownloadUploadVerifica = 1;
+                 this.obj.tipoDownloadUploadVerifica = 0;
             }
             this.Close();
         }

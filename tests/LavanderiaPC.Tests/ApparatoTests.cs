@@ -41,6 +41,10 @@ namespace LavanderiaPC.Tests
             Assert.Contains("MESSAGGIO Pagina diversa", uscita);
             Assert.Contains("PROGRESSO CHIUSO True", uscita);
             Assert.Contains("SCARICATO Lavanderia Verdi", uscita);
+            Assert.Contains("SCARICATA LA PAGINA Lavanderia Neri", uscita);
+            string nessunaScelta = uscita.Substring(uscita.IndexOf("NESSUNA SCELTA"), uscita.IndexOf("SCARICATA LA PAGINA") - uscita.IndexOf("NESSUNA SCELTA"));
+            Assert.Contains("<- :01030100", nessunaScelta);
+            Assert.DoesNotContain("<- :01030200", nessunaScelta);
             Assert.Contains("APPARATO Lavanderia Bianchi", uscita);
             // Before the upload the page's question is asked, Yes or No.
             Assert.Contains("MESSAGGIO " + StringheLocalizzate.Instance.SL_ConfermaUploadInstallazione.Text, uscita);
@@ -213,6 +217,23 @@ namespace LavanderiaPC.Tests
             FormDiProva.Clicca(form1, "downloadPaginaCorrenteToolStripMenuItem");
             attendi();
             Console.WriteLine("SCARICATO " + obj.Installazione_NomeCliente);
+
+            // Ok in DL_UL_V with no page choice downloads the current page alone: no washer page is read.
+            scriviTesto(apparato, 0x0100, 12, "Lavanderia Neri");
+            Timer scelta = rispondiSempre(form =>
+            {
+                if (form is DL_UL_V)
+                {
+                    FormDiProva.Controlli<Button>(form).First(b => b.Name.EndsWith("Ok_B")).PerformClick();
+                    return true;
+                }
+                return false;
+            }, 1);
+            Console.WriteLine("NESSUNA SCELTA");
+            FormDiProva.Clicca(form1, "DownLoad_TSB");
+            attendi();
+            scelta.Stop();
+            Console.WriteLine("SCARICATA LA PAGINA " + obj.Installazione_NomeCliente);
 
             // A value typed on the page and uploaded is in the device.
             nome.Text = "Lavanderia Bianchi";
