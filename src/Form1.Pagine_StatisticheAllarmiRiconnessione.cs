@@ -730,7 +730,7 @@ namespace LavanderiaPC
                                             if (!BluetoothSecurity.PairRequest(bdi.DeviceAddress, "0000"))
                                             {
                                                 MessageBox.Show(StringheLocalizzate.Instance.SL_RichiestaFallita.Text, StringheLocalizzate.Instance.SL_Errore.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                                return;
+                                                break;
                                             }
                                         }
                                         obj.stepRiconnessione++;

@@ -232,14 +232,14 @@ namespace LavanderiaPC
                     LavanderiaPC.ObjectModel.StreamBluetooth.bdi = d;
                     LavanderiaPC.ObjectModel.StreamBluetooth.bdi.Refresh();
                     // Pairing is attempted only for devices not yet authenticated; a failed pair
-                    // request shows an error and returns with the menus still disabled.
+                    // request shows an error and leaves the loop, so the menus come back.
                     if ((!d.Authenticated) && ( // prima volta
                         !BluetoothSecurity.PairRequest(d.DeviceAddress, "0000"))) // pin 
                     {
                         MessageBox.Show(StringheLocalizzate.Instance.SL_RichiestaFallita.Text,
                             StringheLocalizzate.Instance.SL_Errore.Text,
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
+                        break;
                     }
 
                     records = new List<string>();
